@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Telerik.WinControls.UI
+{
+    /// <exclude/>
+    [ComVisible(false)]
+    public delegate void RadPopupOpenedEventHandler(object sender, EventArgs args);
+}

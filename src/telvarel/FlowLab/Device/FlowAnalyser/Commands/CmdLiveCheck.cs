@@ -1,0 +1,14 @@
+namespace telvarel.FlowLab.Device.FlowAnalyser.Commands
+{
+    public class CmdLiveCheck : CmdAbs
+    {
+        public CmdLiveCheck() : base((int)CommandId.LiveCheck)
+        {
+        }
+
+        public override string GetArgumentString()
+        {
+            return "$0";
+        }
+    }
+}

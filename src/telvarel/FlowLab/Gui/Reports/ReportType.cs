@@ -1,0 +1,8 @@
+namespace telvarel.FlowLab.Gui.Reports
+{
+    public enum ReportType
+    {
+        ActualData,
+        Trend
+    }
+}

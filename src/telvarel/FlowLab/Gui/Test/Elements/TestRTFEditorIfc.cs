@@ -1,0 +1,7 @@
+namespace telvarel.FlowLab.Gui.Test.Elements
+{
+    public interface TestRTFEditorIfc
+    {
+        RTFEditor RTFEditor { get; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace telvarel.FlowLab.Helper
+{
+    public enum ExceptionLevel { Warning, Error }
+}
