@@ -129,9 +129,9 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
 
             // Unknown device types get no prefix. The number is always padded to at least six
             // digits, so serial 42 becomes prefix + "000042".
-            if ((deviceType == (byte)EnumIdentifiers.DeviceType.Waspalms) || (deviceType == (byte)EnumIdentifiers.DeviceType.Usb))
+            if ((deviceType == (byte)EnumIdentifiers.DeviceType.TelvaRelH4) || (deviceType == (byte)EnumIdentifiers.DeviceType.TelvaRelH5))
                 deviceString = "BB";
-            else if (deviceType == (byte)EnumIdentifiers.DeviceType.Pole)
+            else if (deviceType == (byte)EnumIdentifiers.DeviceType.FlukeVT305)
                 deviceString = "BF";
 
             return deviceString + String.Format("{0:000000}", serialNumber);

@@ -193,12 +193,12 @@ namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
             string result = "";
 
             // Unknown device types get no prefix and yield the digits alone.
-            if (deviceType == (byte)EnumIdentifiers.DeviceType.CitrexPro21 ||
-                deviceType == (byte)EnumIdentifiers.DeviceType.CitrexPro45)
+            if (deviceType == (byte)EnumIdentifiers.DeviceType.TelvaRelH4 ||
+                deviceType == (byte)EnumIdentifiers.DeviceType.TelvaRelH5)
                 result = "BB";
-            else if (deviceType == (byte)EnumIdentifiers.DeviceType.VT400)
+            else if (deviceType == (byte)EnumIdentifiers.DeviceType.FlukeVT305)
                 result = "BF";
-            else if (deviceType == (byte)EnumIdentifiers.DeviceType.FlowBox24)
+            else if (deviceType == (byte)EnumIdentifiers.DeviceType.WelvirelAnalyticsH3)
                 result = "BE";
 
             // Padded to at least six digits, so 1234 becomes "BB001234" for a CitrexPro21. Longer

@@ -1,7 +1,5 @@
 using Welvirel.Base.Remoting.Interfaces;
-using telvarel.FlowLab.Datalayer;
 using telvarel.FlowLab.Debug;
-using telvarel.FlowLab.Device.PF300Pro.Config;
 using telvarel.FlowLab.Device.PF300Pro.RemoteObjects.EnumIdentifiers;
 using System;
 

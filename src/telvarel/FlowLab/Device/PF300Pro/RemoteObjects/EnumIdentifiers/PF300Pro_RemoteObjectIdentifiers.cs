@@ -1,4 +1,3 @@
-using telvarel.FlowLab.Util;
 
 
 namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects.EnumIdentifiers

@@ -1,0 +1,116 @@
+using System.Collections.Generic;
+using Welvirel.Base.Remoting.Impl;
+using Welvirel.Base.Remoting.Interfaces;
+using Xunit;
+
+namespace FlowLab.Tests
+{
+    /// <summary>
+    /// The serial devices' frame stack: CRC16 check layer over the sync layer, and the Serializer.
+    /// </summary>
+    public class RemotingTests
+    {
+        private class Capture : DataSenderIfc, DataReceiverIfc
+        {
+            public readonly List<byte[]> Frames = new List<byte[]>();
+            public void SendData(byte[] sendData) { Frames.Add(sendData); }
+            public void OnDataReceived(byte[] receivedBytes) { Frames.Add(receivedBytes); }
+        }
+
+        private static void Stack(out DataFrameCRC16CheckLayer crc, out DataFrameSyncLayer sync, out Capture wire, out Capture upper)
+        {
+            crc = new DataFrameCRC16CheckLayer();
+            sync = new DataFrameSyncLayer();
+            wire = new Capture();
+            upper = new Capture();
+            crc.LowerLevelSender = sync;
+            sync.LowerLevelSender = wire;
+            sync.UpperLevelReceiver = crc;
+            crc.UpperLevelReceiver = upper;
+        }
+
+        [Fact]
+        public void FrameWithEscapesGoesThroughTheLayersAndBack()
+        {
+            Stack(out var crc, out var sync, out var wire, out var upper);
+            byte[] payload = { 0x00, 0x00, 0x27, 0x10, 0x5C, 0x7E, 0x41 };
+
+            crc.SendData(payload);
+
+            byte[] sent = Assert.Single(wire.Frames);
+            Assert.Equal(new byte[] { 0x00, 0x00, 0x27, 0x10, 0x5C, 0x5C, 0x5C, 0x7E, 0x41 }, sent.AsSpanStart(9));
+            Assert.Equal(0x7E, sent[sent.Length - 1]);
+
+            // arrives in two chunks, as a serial port delivers it
+            sync.OnDataReceived(sent.Part(0, 5));
+            sync.OnDataReceived(sent.Part(5, sent.Length - 5));
+
+            Assert.Equal(payload, Assert.Single(upper.Frames));
+        }
+
+        [Fact]
+        public void FrameWithBadCrcIsRefused()
+        {
+            Stack(out var crc, out var sync, out var wire, out var upper);
+            crc.SendData(new byte[] { 0x00, 0x00, 0x00, 0x01, 0x03 });
+            byte[] sent = wire.Frames[0];
+            sent[4] ^= 0x01;
+
+            sync.OnDataReceived(sent);
+
+            Assert.Empty(upper.Frames);
+        }
+
+        [Fact]
+        public void CrcIsCcittFalse()
+        {
+            var frame = new DataFrame(new List<byte>(System.Text.Encoding.ASCII.GetBytes("123456789")));
+            frame.AppendCrc16();
+            Assert.Equal(new byte[] { 0x29, 0xB1 }, new[] { frame[9], frame[10] });
+        }
+
+        [Fact]
+        public void SerializerPopsWhatWasPushedBigEndian()
+        {
+            var data = new List<byte>();
+            var serializer = new Serializer(data);
+            serializer.Push(true);
+            serializer.Push((byte)0xAB);
+            serializer.Push((ushort)0x1234);
+            serializer.Push((short)-2);
+            serializer.Push(10000);
+            serializer.Push(0xDEADBEEFu);
+            serializer.Push(1.0f);
+
+            Assert.Equal(new byte[] { 0x01, 0xAB, 0x12, 0x34, 0xFF, 0xFE, 0x00, 0x00, 0x27, 0x10, 0xDE, 0xAD, 0xBE, 0xEF, 0x3F, 0x80, 0x00, 0x00 }, data.ToArray());
+
+            Assert.True(serializer.Pop(out bool b) && b);
+            Assert.True(serializer.Pop(out byte u8) && u8 == 0xAB);
+            Assert.True(serializer.Pop(out ushort u16) && u16 == 0x1234);
+            Assert.True(serializer.Pop(out short s16) && s16 == -2);
+            Assert.True(serializer.Pop(out int i32) && i32 == 10000);
+            Assert.True(serializer.Pop(out uint u32) && u32 == 0xDEADBEEFu);
+            Assert.True(serializer.Pop(out float f) && f == 1.0f);
+            Assert.Equal(0, serializer.Count);
+
+            // nothing left: the pop fails and the position stays
+            Assert.False(serializer.Pop(out int _));
+            Assert.Equal(data.Count, serializer.Position);
+        }
+    }
+
+    internal static class ByteArrayExtensions
+    {
+        public static byte[] Part(this byte[] data, int start, int length)
+        {
+            byte[] part = new byte[length];
+            System.Array.Copy(data, start, part, 0, length);
+            return part;
+        }
+
+        public static byte[] AsSpanStart(this byte[] data, int length)
+        {
+            return data.Part(0, length);
+        }
+    }
+}
