@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.Gui.Settings;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Settings;
 using telvarel.FlowLab.Helper;

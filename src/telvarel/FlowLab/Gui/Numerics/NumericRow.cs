@@ -69,6 +69,7 @@ namespace telvarel.FlowLab.Gui.Numerics
         protected SettingsIfc m_DeviceSettings;
         protected RealTimeValueProducerIfc m_Device;
 		protected SettingsIfc			m_NumericSettings;
+		protected readonly string		m_KeyPrefix;
 		protected bool					m_Visible;
 		protected int					m_SpaceLeft;
         protected double m_NextUpdateTime;
@@ -84,7 +85,17 @@ namespace telvarel.FlowLab.Gui.Numerics
 
 		#region constructor, destructor and initialization
 		public NumericRow( Font lFont, int[] lColumnwith, Color lBackcolor, SettingsIfc lNumericSettings, int lSpaceLeft)
+			: this(lFont, lColumnwith, lBackcolor, lNumericSettings, lSpaceLeft, "Num_")
 		{
+		}
+
+		/// <summary>
+		/// lKeyPrefix starts the names of this row's keys in lNumericSettings: "Num_" for the
+		/// measurement table, "NumMonitoring_" for the monitoring table (NumericMonitoringRow).
+		/// </summary>
+		protected NumericRow( Font lFont, int[] lColumnwith, Color lBackcolor, SettingsIfc lNumericSettings, int lSpaceLeft, string lKeyPrefix)
+		{
+			m_KeyPrefix = lKeyPrefix;
 			//
 			// Erforderlich für die Windows Form-Designerunterstützung
 			//
@@ -156,13 +167,13 @@ namespace telvarel.FlowLab.Gui.Numerics
             m_Device = DeviceProxy.GetInstance();
 			m_SpaceLeft = lSpaceLeft;
 
-			m_Measurevalue = (MeasurementValueId)m_NumericSettings.GetIntValue("Num_MeasVal_ID");
-			m_Unit_Id = (Unit)m_NumericSettings.GetIntValue("Num_Unit_ID");
+			m_Measurevalue = (MeasurementValueId)m_NumericSettings.GetIntValue(m_KeyPrefix + "MeasVal_ID");
+			m_Unit_Id = (Unit)m_NumericSettings.GetIntValue(m_KeyPrefix + "Unit_ID");
 			// The setting holds a packed ARGB value, cast to int for Color.FromArgb.
-			m_Forecolor = Color.FromArgb((int)m_NumericSettings.GetHexValue("Num_Color"));
+			m_Forecolor = Color.FromArgb((int)m_NumericSettings.GetHexValue(m_KeyPrefix + "Color"));
 			m_DefaultUnit_ID = m_UnitColl.GetDefaultUnit(m_Measurevalue);
 
-			m_Visible  = m_NumericSettings.GetBoolValue("Num_Visible"); 
+			m_Visible  = m_NumericSettings.GetBoolValue(m_KeyPrefix + "Visible"); 
 			if(m_Visible)
 			{
 				this.Show();
@@ -486,7 +497,7 @@ namespace telvarel.FlowLab.Gui.Numerics
             // go on receiving the old channel.
             m_Device.RemoveRtvListener(this, m_Measurevalue);
 
-            m_Measurevalue = (MeasurementValueId)m_NumericSettings.GetIntValue("Num_MeasVal_ID");
+            m_Measurevalue = (MeasurementValueId)m_NumericSettings.GetIntValue(m_KeyPrefix + "MeasVal_ID");
             m_DefaultUnit_ID = m_UnitColl.GetDefaultUnit(m_Measurevalue);
 
             m_LBMeasureValue.Text = m_MeasValColl.GetMeasVal(m_Measurevalue).Caption;
@@ -500,7 +511,7 @@ namespace telvarel.FlowLab.Gui.Numerics
         {
             // The default unit is not re-read here, because it depends only on the measurement
             // value. The next AddData uses the new unit for conversion and formatting.
-            m_Unit_Id = (Unit)m_NumericSettings.GetIntValue("Num_Unit_ID");
+            m_Unit_Id = (Unit)m_NumericSettings.GetIntValue(m_KeyPrefix + "Unit_ID");
             m_LBUnit.Text = m_UnitColl.GetUnitString(m_Unit_Id);
             m_ToolTip.SetToolTip(m_LBUnit, m_LBUnit.Text);
         }
@@ -511,9 +522,9 @@ namespace telvarel.FlowLab.Gui.Numerics
 		private void loadStrings()
 		{
             // This reads the ids directly from the settings rather than from the fields.
-            m_LBMeasureValue.Text = m_MeasValColl.GetMeasVal((MeasurementValueId)m_NumericSettings.GetIntValue("Num_MeasVal_ID")).Caption;
+            m_LBMeasureValue.Text = m_MeasValColl.GetMeasVal((MeasurementValueId)m_NumericSettings.GetIntValue(m_KeyPrefix + "MeasVal_ID")).Caption;
             m_ToolTip.SetToolTip(m_LBMeasureValue, m_LBMeasureValue.Text);
-            m_LBUnit.Text = m_UnitColl.GetUnitString((Unit)m_NumericSettings.GetIntValue("Num_Unit_ID"));
+            m_LBUnit.Text = m_UnitColl.GetUnitString((Unit)m_NumericSettings.GetIntValue(m_KeyPrefix + "Unit_ID"));
             m_ToolTip.SetToolTip(m_LBUnit, m_LBUnit.Text);
 		}
 
@@ -522,9 +533,9 @@ namespace telvarel.FlowLab.Gui.Numerics
 		/// </summary>
 		private void loadSetpoint()
 		{
-			m_LBSetpoint.Text = m_NumericSettings.GetStringValue("Num_Setpoint"); 
-			m_LBLimitLo.Text = m_NumericSettings.GetStringValue("Num_LimitLo");
-			m_LBLimitHi.Text = m_NumericSettings.GetStringValue("Num_LimitHi");
+			m_LBSetpoint.Text = m_NumericSettings.GetStringValue(m_KeyPrefix + "Setpoint"); 
+			m_LBLimitLo.Text = m_NumericSettings.GetStringValue(m_KeyPrefix + "LimitLo");
+			m_LBLimitHi.Text = m_NumericSettings.GetStringValue(m_KeyPrefix + "LimitHi");
 			try
 			{
 				// Both limits are parsed in one block. If either one fails, both fall back to 0
@@ -630,7 +641,7 @@ namespace telvarel.FlowLab.Gui.Numerics
 		/// </summary>
 		private void setRowVisibility()
 		{
-			m_Visible  = m_NumericSettings.GetBoolValue("Num_Visible"); 
+			m_Visible  = m_NumericSettings.GetBoolValue(m_KeyPrefix + "Visible"); 
 			if(m_Visible)
 			{
 				this.Show();
@@ -683,7 +694,8 @@ namespace telvarel.FlowLab.Gui.Numerics
 
 		public void SettingChanged(object sender, string setting)
 		{
-			switch (setting)
+			// This row's keys are matched by their "Num_" names, whatever its prefix.
+			switch (setting.StartsWith(m_KeyPrefix) ? "Num_" + setting.Substring(m_KeyPrefix.Length) : setting)
 			{
 				// Only label texts are reloaded from the current settings. Values and limits keep
 				// their text.
@@ -710,7 +722,7 @@ namespace telvarel.FlowLab.Gui.Numerics
 
         private void updateForeColor()
         {
-            m_Forecolor = Color.FromArgb((int)m_NumericSettings.GetHexValue("Num_Color"));
+            m_Forecolor = Color.FromArgb((int)m_NumericSettings.GetHexValue(m_KeyPrefix + "Color"));
             this.m_LBMeasureValue.ForeColor = this.m_Forecolor;
             this.m_LBUnit.ForeColor = this.m_Forecolor;
             this.m_LBValue.ForeColor = this.m_Forecolor;
