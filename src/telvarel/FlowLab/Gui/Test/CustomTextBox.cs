@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace telvarel.FlowLab.Gui.Test {
+namespace telvarel.FlowLab.Gui.Test.Elements {
     public class CustomTextBox : TextBox {
         #region Classmembers
         private string _hintText;
