@@ -637,7 +637,7 @@ namespace telvarel.FlowLab.Gui.Test
         }
 
         /// <summary>
-        /// A text saved as hint is left to the box's own hint where it shows one.
+        /// A text saved as hint becomes the hint again where the box shows one.
         /// </summary>
         private static void readCustomText(FileHelper fileHelper, TextBox textBox)
         {
@@ -646,6 +646,7 @@ namespace telvarel.FlowLab.Gui.Test
             CustomTextBox customTextBox = textBox as CustomTextBox;
             if (isHint && customTextBox != null && customTextBox.HintEnabled)
             {
+                customTextBox.HintText = text;
                 return;
             }
             textBox.Text = text;

@@ -15,6 +15,11 @@ namespace telvarel.FlowLab.Gui.Test.Elements
     {
         #region attributes
 
+        /// <summary>
+        /// Space below the last line in display mode, so it is not cut.
+        /// </summary>
+        private const int DISPLAY_MARGIN = 5;
+
         private ToolStrip toolStrip;
         private ToolStripButton boldButton;
         private ToolStripButton italicButton;
@@ -134,20 +139,41 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             richTextBox.BorderStyle = BorderStyle.None;
             richTextBox.ScrollBars = RichTextBoxScrollBars.None;
             richTextBox.WordWrap = true;
-            richTextBox.ContentsResized += richTextBox_ContentsResized;
+            richTextBox.HandleCreated += richTextBox_LayoutChanged;
+            richTextBox.TextChanged += richTextBox_LayoutChanged;
+            richTextBox.Resize += richTextBox_LayoutChanged;
+            updateDisplayHeight();
         }
 
         #endregion
 
         #region private helper
 
-        private void richTextBox_ContentsResized(object sender, ContentsResizedEventArgs e)
+        private void richTextBox_LayoutChanged(object sender, EventArgs e)
         {
-            // A few pixels more than the text keeps the last line from being cut.
-            Height = e.NewRectangle.Height + 5;
-            if (m_heightChanged != null)
+            updateDisplayHeight();
+        }
+
+        /// <summary>
+        /// The height of the laid out text: the top of the last line plus one line. The text is
+        /// laid out only once the box has its handle.
+        /// </summary>
+        private void updateDisplayHeight()
+        {
+            if (!richTextBox.IsHandleCreated)
             {
-                m_heightChanged(this, EventArgs.Empty);
+                return;
+            }
+
+            Point lastCharacter = richTextBox.GetPositionFromCharIndex(Math.Max(0, richTextBox.TextLength - 1));
+            int height = lastCharacter.Y + richTextBox.Font.Height + DISPLAY_MARGIN;
+            if (height != Height)
+            {
+                Height = height;
+                if (m_heightChanged != null)
+                {
+                    m_heightChanged(this, EventArgs.Empty);
+                }
             }
         }
 
