@@ -230,7 +230,19 @@ namespace telvarel.FlowLab.Gui.Test
             {
                 File.WriteAllBytes(Path.Combine(dir, file.Key), file.Value);
             }
-            File.WriteAllLines(Path.Combine(dir, SETTINGS_FILE), lines.ToArray(), new UTF8Encoding(false));
+            FileHelper fileHelper = new FileHelper();
+            fileHelper.Create(Path.Combine(dir, SETTINGS_FILE));
+            try
+            {
+                foreach (string line in lines)
+                {
+                    fileHelper.WriteLine(line);
+                }
+            }
+            finally
+            {
+                fileHelper.Close();
+            }
         }
 
         /// <summary>
