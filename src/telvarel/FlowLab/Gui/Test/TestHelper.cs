@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Ionic.Zip;
 using telvarel.FlowLab.Gui.Language;
@@ -697,7 +698,9 @@ namespace telvarel.FlowLab.Gui.Test
             string path = getSiblingPath(filename, fileHelper.ReadLine());
             if (path != null)
             {
-                richTextBox.Rtf = File.ReadAllText(path);
+                // The paragraph mark that ends the text is dropped: the box adds the end of the
+                // text itself, and some boxes would read it as one more empty line on every load.
+                richTextBox.Rtf = Regex.Replace(File.ReadAllText(path), @"\\par(\s*\}\s*)$", "$1");
             }
         }
 
