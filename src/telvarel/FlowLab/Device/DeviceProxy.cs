@@ -160,7 +160,7 @@ namespace telvarel.FlowLab.Device
          {
             ActiveNoneDeviceAgent();
          }
-         else if (device.DeviceType == DeviceType.FA)
+         else if (device.DeviceType == DeviceType.FlowAnalyser)
          {
             ActivateFlowAnalyserAgent();
          }
@@ -240,7 +240,7 @@ namespace telvarel.FlowLab.Device
          List<DeviceDetails> filteredList = new List<DeviceDetails>();
          foreach (DeviceDetails device in completeList)
          {
-            if (device.ConnectionType == ConnectionType.Usb || device.ConnectionType == ConnectionType.BluetoothWelvirel)
+            if (device.ConnectionType == ConnectionType.UsbWelvirel || device.ConnectionType == ConnectionType.BluetoothWelvirel)
             {
                filteredList.Add(device);
             }

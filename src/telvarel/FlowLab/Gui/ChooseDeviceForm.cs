@@ -10,8 +10,6 @@ using System.Windows.Forms;
 namespace telvarel.FlowLab.Gui
 {
     using telvarel.FlowLab.Settings;
-    using telvarel.FlowLab.uiModel;
-    using telvarel.LogManager;
 
     /// <summary>
     /// Lists the devices found, sorted by connection type, and stores the chosen one in the shared

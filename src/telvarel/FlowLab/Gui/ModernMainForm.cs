@@ -577,7 +577,7 @@ namespace telvarel.FlowLab.Gui
                 {
                     header.Text += "CITREX";
                 }
-                else if (DeviceProxy.GetInstance().DeviceType == DeviceType.FA03)
+                else if (DeviceProxy.GetInstance().DeviceType == DeviceType.FlowAnalyser)
                 {
                     header.Text += "FlowAnalyser";
                 }

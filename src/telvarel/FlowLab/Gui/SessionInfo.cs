@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using telvarel.LogManager;
 using telvarel.FlowLab.Helper;
 
 namespace telvarel.FlowLab.Gui

@@ -96,7 +96,7 @@ namespace telvarel.FlowLab.Model
 
         private void OnDeviceAgentChanged(object sender, DeviceAgentIfc oldAgent, DeviceAgentIfc newAgent)
         {
-            // Only Citrex, PF300Cardio2 and PF300Pro change ranges here. Any other device type
+            // Only Citrex, FlowAnalyser and PF300Pro change ranges here. Any other device type
             // leaves every range as it was, including values set by an earlier device. Each branch
             // touches only the properties it lists.
             if (newAgent.DeviceType == DeviceType.Citrex)
@@ -105,7 +105,7 @@ namespace telvarel.FlowLab.Model
                 ((MeasurementValue)m_measVal[MeasurementValueId.PRESSURE_DIFF]).MaxRange = 200;
                 ((MeasurementValue)m_measVal[MeasurementValueId.PRESSURE_HIGHFLOW]).MinRange = -50;
             }
-            else if (newAgent.DeviceType == DeviceType.PF300Cardio2)
+            else if (newAgent.DeviceType == DeviceType.FlowAnalyser)
             {
                 ((MeasurementValue)m_measVal[MeasurementValueId.PRESSURE_DIFF]).MinRange = -150;
                 ((MeasurementValue)m_measVal[MeasurementValueId.PRESSURE_DIFF]).MaxRange = 150;

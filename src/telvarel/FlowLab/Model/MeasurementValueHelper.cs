@@ -85,8 +85,8 @@ namespace telvarel.FlowLab.Model
 				case MeasurementValueId.PRESSURE_DIFF_LOW:
 					return (DeviceProxy.GetInstance().DeviceType == DeviceType.PF300Pro);
 				case MeasurementValueId.HIGHPRESSURE:
-					// Every device type except PF300 counts high pressure as fast data.
-					return (DeviceProxy.GetInstance().DeviceType != DeviceType.PF300);
+					// Every device type except the FlowAnalyser counts high pressure as fast data.
+					return (DeviceProxy.GetInstance().DeviceType != DeviceType.FlowAnalyser);
 				default:
 					return false;
 			}

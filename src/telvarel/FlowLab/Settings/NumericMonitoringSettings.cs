@@ -28,7 +28,7 @@ namespace telvarel.FlowLab.Settings
 			m_keys.Add(KEY_NUMMONITORING_COLOR);
 
 			// default values for curve Flow
-			m_defaultValues.Add(KEY_NUMMONITORING_MEASVAL_ID, (int)MeasurementValueId.flow);
+			m_defaultValues.Add(KEY_NUMMONITORING_MEASVAL_ID, (int)MeasurementValueId.FLOW_HIGH);
 			m_defaultValues.Add(KEY_NUMMONITORING_COLOR, "0xffff0000"); //red
 			m_defaultValues.Add(KEY_NUMMONITORING_FILTER_ID, (int)FilterId.cut_off_A);
 			// The default unit is looked up from the default measurement value, so the measurement

@@ -1,6 +1,5 @@
 using System.Collections;
 using telvarel.FlowLab.Model;
-using telvarel.FlowLab.View.R;
 
 namespace telvarel.FlowLab.Settings
 {
@@ -27,7 +26,7 @@ namespace telvarel.FlowLab.Settings
 			m_keys.Add(KEY_NUM_COLOR);
 
 			// default values for curve Flow
-			m_defaultValues.Add(KEY_NUM_MEASVAL_ID, (int)MeasurementValueId.flow);
+			m_defaultValues.Add(KEY_NUM_MEASVAL_ID, (int)MeasurementValueId.FLOW_HIGH);
 			m_defaultValues.Add(KEY_NUM_COLOR, "0xffff0000"); //red
 			m_defaultValues.Add(KEY_FILTER_ID, (int)FilterId.cut_off_A);
 			// Depends on the measurement-id default just above, which has to stay first.

@@ -41,8 +41,8 @@ namespace telvarel.FlowLab.Settings
 			// default values 
 			m_defaultValues.Add(KEY_PANEL_VISIBLE, true);
 			m_defaultValues.Add(KEY_LOOP, false);
-			m_defaultValues.Add(KEY_CURVE1_ID, (int)MeasurementValueId.flow);
-			m_defaultValues.Add(KEY_CURVE2_ID, (int)MeasurementValueId.co2);
+			m_defaultValues.Add(KEY_CURVE1_ID, (int)MeasurementValueId.FLOW_HIGH);
+			m_defaultValues.Add(KEY_CURVE2_ID, (int)MeasurementValueId.CO2_IRMA);
 			m_defaultValues.Add(KEY_CURVE1_STYLE, 1);
 			m_defaultValues.Add(KEY_CURVE2_STYLE, 1);
 			m_defaultValues.Add(KEY_CURVE1_VISIBLE, true);

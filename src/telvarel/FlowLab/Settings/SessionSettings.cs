@@ -1,5 +1,4 @@
 using telvarel.FlowLab.Helper;
-using telvarel.FlowLab.Communication;
 using System.Windows.Forms;
 using telvarel.FlowLab.Gui;
 using telvarel.FlowLab.Model;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using telvarel.FlowLab.Helper;
-using telvarel.FlowLab.Communication;
 using telvarel.FlowLab.Gui;
 using telvarel.FlowLab.Gui.Language;
 using System.IO;

@@ -29,7 +29,9 @@ namespace telvarel.FlowLab.Settings
 
 		protected Hashtable m_minRange = new Hashtable();
 		public readonly static string INI_PATH_DEV = Application.StartupPath + "\\Ini\\";
-		public readonly static string COMMON_APPDATA_PATH = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\FlowLab\\";
+		// Under Mono on Linux the common data folder (/usr/share) is writable by root only, so each user
+		// keeps the settings in the own data folder (~/.local/share) there.
+		public readonly static string COMMON_APPDATA_PATH = Environment.GetFolderPath(Environment.OSVersion.Platform == PlatformID.Unix ? Environment.SpecialFolder.LocalApplicationData : Environment.SpecialFolder.CommonApplicationData) + "\\FlowLab\\";
 		public const string INI_FILENAME = "FlowLab.ini";
 		public const string INI_FILENAME_OLDVERSION = "FlowLab.OldVersion.ini";
 		const string CRLF = "\r\n";

@@ -1,4 +1,3 @@
-using telvarel.FlowLab.Communication;
 using telvarel.FlowLab.Gui;
 using System.Windows.Forms;
 using telvarel.FlowLab.Model;

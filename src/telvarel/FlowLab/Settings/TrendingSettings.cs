@@ -4,7 +4,6 @@ using telvarel.FlowLab.Gui.Language;
 using System.Windows.Forms;
 using telvarel.FlowLab.Helper;
 using System.Collections;
-using telvarel.FlowLab.Communication;
 
 namespace telvarel.FlowLab.Settings {
     /// <summary>

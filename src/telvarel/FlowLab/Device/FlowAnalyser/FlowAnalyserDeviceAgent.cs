@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Welvirel.Base.Remoting.Implementation.TCP.BinaryFormatter;
 using Welvirel.Base.Remoting.Interfaces;
-using Welvirel.Utils.Logging;
 using telvarel.FlowLab.DataProcessing;
 using telvarel.FlowLab.Device.PF300Pro.RemoteObjects;
 using telvarel.FlowLab.Model;
-using telvarel.FlowLab.Device.ConnectionProvider;
 using telvarel.FlowLab.Device.FlowAnalyser.Commands;
-using telvarel.FlowLab.Device.FlowAnalyser.Version2;
 using telvarel.FlowLab.Properties;
-using telvarel.FlowLab.Device.PF300Pro.Commands.Impl;
 
 namespace telvarel.FlowLab.Device.FlowAnalyser 
 {

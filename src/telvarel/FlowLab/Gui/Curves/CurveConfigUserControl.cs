@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.Gui.Settings;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Settings;
 using telvarel.FlowLab.Helper;
@@ -410,7 +409,7 @@ namespace telvarel.FlowLab.Gui.Curves
             CB_Panels_LoopY_Channel.Items.Clear();
 				
             // trend
-            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationModes.TREND)
+            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationMode.Normal)
             {
                 CB_Panels_Curve1_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.PANEL_CONFIG));
                 CB_Panels_Curve2_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.PANEL_CONFIG));
@@ -418,14 +417,14 @@ namespace telvarel.FlowLab.Gui.Curves
                 CB_Panels_LoopY_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.PANEL_CONFIG));
             }
             // raw mode
-            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationModes.RAWMODE)
+            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationMode.RawMode)
             {
                 CB_Panels_Curve1_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.RAWMODE));
                 CB_Panels_Curve2_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.RAWMODE));
                 CB_Panels_LoopX_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.RAWMODE));
                 CB_Panels_LoopY_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.RAWMODE));
             }
-            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationModes.METAS)
+            if (m_SessionSettings.GetIntValue("OperationMode") == (int)OperationMode.Metas)
             {
                 CB_Panels_Curve1_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.METAS));
                 CB_Panels_Curve2_Channel.Items.AddRange(m_MeasValColl.GetMeasureValueSet(MeasureValueSets.METAS));
@@ -677,11 +676,11 @@ namespace telvarel.FlowLab.Gui.Curves
             MeasurementValue newMesaureValue = (MeasurementValue)CB_Panels_Curve1_Channel.SelectedItem;
             int newMeasValueId = (int)newMesaureValue.MeasValType;
             m_PanelSettings.SetIntValue("Curve1_ID", newMeasValueId, true);
-            // IDs from REL_PRIMARYAGENT_OFF to REL_PRIMARYAGENT_ENFLURANE, both included, also set
+            // IDs from HALOTHANE_IRMA to DESFLURANE_IRMA, both included, also set
             // the device-wide primary agent. This test depends on those enum members having
             // consecutive numbers.
-            if (newMeasValueId >= (int)MeasurementValueId.REL_PRIMARYAGENT_OFF &&
-                newMeasValueId <= (int)MeasurementValueId.REL_PRIMARYAGENT_ENFLURANE)
+            if (newMeasValueId >= (int)MeasurementValueId.HALOTHANE_IRMA &&
+                newMeasValueId <= (int)MeasurementValueId.DESFLURANE_IRMA)
             {
                 m_DeviceSettings.SetIntValue("IrmaPrimaryAgentId", newMeasValueId, true);
             }
@@ -720,8 +719,8 @@ namespace telvarel.FlowLab.Gui.Curves
             MeasurementValue newMesaureValue = (MeasurementValue)CB_Panels_Curve2_Channel.SelectedItem;
             int newMeasValueId = (int)newMesaureValue.MeasValType;
             m_PanelSettings.SetIntValue("Curve2_ID", newMeasValueId, true);
-            if (newMeasValueId >= (int)MeasurementValueId.REL_PRIMARYAGENT_OFF &&
-                newMeasValueId <= (int)MeasurementValueId.REL_PRIMARYAGENT_ENFLURANE)
+            if (newMeasValueId >= (int)MeasurementValueId.HALOTHANE_IRMA &&
+                newMeasValueId <= (int)MeasurementValueId.DESFLURANE_IRMA)
             {
                 m_DeviceSettings.SetIntValue("IrmaPrimaryAgentId", newMeasValueId, true);
             }
@@ -756,8 +755,8 @@ namespace telvarel.FlowLab.Gui.Curves
             // The X axis of the loop shares "Curve1_ID" and "Curve1_Unit_ID" with curve 1, and the
             // Y axis shares the Curve2 keys. Changing either view therefore changes the other.
             m_PanelSettings.SetIntValue("Curve1_ID", newMeasValueId, true);
-            if (newMeasValueId >= (int)MeasurementValueId.REL_PRIMARYAGENT_OFF &&
-                newMeasValueId <= (int)MeasurementValueId.REL_PRIMARYAGENT_ENFLURANE)
+            if (newMeasValueId >= (int)MeasurementValueId.HALOTHANE_IRMA &&
+                newMeasValueId <= (int)MeasurementValueId.DESFLURANE_IRMA)
             {
                 m_DeviceSettings.SetIntValue("IrmaPrimaryAgentId", newMeasValueId, true);
             }
@@ -790,8 +789,8 @@ namespace telvarel.FlowLab.Gui.Curves
             MeasurementValue newMesaureValue = (MeasurementValue)CB_Panels_LoopY_Channel.SelectedItem;
             int newMeasValueId = (int)newMesaureValue.MeasValType;
             m_PanelSettings.SetIntValue("Curve2_ID", newMeasValueId, true);
-            if (newMeasValueId >= (int)MeasurementValueId.REL_PRIMARYAGENT_OFF &&
-                newMeasValueId <= (int)MeasurementValueId.REL_PRIMARYAGENT_ENFLURANE)
+            if (newMeasValueId >= (int)MeasurementValueId.HALOTHANE_IRMA &&
+                newMeasValueId <= (int)MeasurementValueId.DESFLURANE_IRMA)
             {
                 m_DeviceSettings.SetIntValue("IrmaPrimaryAgentId", newMeasValueId, true);
             }

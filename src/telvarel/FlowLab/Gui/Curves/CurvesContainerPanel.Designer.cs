@@ -353,7 +353,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
     public void print(PanelId lPanel)
     {
-      if (lPanel == PanelId.RMS_Panel)
+      if (lPanel == PanelId.PANEL_0)
         ((PlotPanelUserControl)m_PanelArray[0]).print();
 
       if (lPanel == PanelId.PANEL_1)

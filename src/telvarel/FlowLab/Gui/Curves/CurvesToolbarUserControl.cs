@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using telvarel.FlowLab.Gui.Commands;
-using telvarel.FlowLab.Gui.Forms;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.Settings;
 using Telerik.WinControls.UI;

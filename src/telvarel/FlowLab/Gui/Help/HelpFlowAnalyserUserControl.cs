@@ -97,7 +97,7 @@ namespace telvarel.FlowLab.Gui.Help
         {
 	        // Only a flow analyser changes the diagram; other device types leave the current
 	        // pictures as they are.
-	        if (newAgent.DeviceType == DeviceTypeEnum.FLOW_ANALYSER)
+	        if (newAgent.DeviceType == DeviceType.FlowAnalyser)
 			{	
 		        UpdateFlowAnalyserImages();
 			}

@@ -21,7 +21,7 @@ namespace telvarel.FlowLab.Gui.Help
         {
             // Every branch sets all four controls, since the three help pages fill the same area
             // and only one may show. Any other device type counts as disconnected.
-            if (newAgent.DeviceType == DeviceType.BTlink)
+            if (newAgent.DeviceType == DeviceType.FlowAnalyser)
             {
                 m_helpFlowAnalyserUserControl.Visible = true;
                 helpCitrexUserControl1.Visible = false;

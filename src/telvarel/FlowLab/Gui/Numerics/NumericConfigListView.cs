@@ -618,9 +618,9 @@ namespace telvarel.FlowLab.Gui.Numerics
             {
                 int setting = (int)((MeasurementValue) m_cbNumericChannels.SelectedItem).MeasValType;
                 ((SettingsIfc)m_numericRowsTable[selected]).SetIntValue("Num_MeasVal_ID", setting, true);
-                // Measurement IDs in the enum range MIXEDO2_CONC to ETN2O_CONC also set the
+                // Measurement IDs in the enum range HALOTHANE_IRMA to DESFLURANE_IRMA also set the
                 // device's primary agent. This relies on the enum order of those IDs.
-                if(setting >= (int)MeasurementValueId.MIXEDO2_CONC && setting <= (int)MeasurementValueId.ETN2O_CONC)
+                if(setting >= (int)MeasurementValueId.HALOTHANE_IRMA && setting <= (int)MeasurementValueId.DESFLURANE_IRMA)
                 {
                     m_deviceSettings.SetIntValue("IrmaPrimaryAgentId", setting, true);
                 }

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using telvarel.FlowLab.Settings;
 using telvarel.FlowLab.Device;
 using telvarel.FlowLab.Debug;
-using telvarel.FlowLab.ObjectModel;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.DataProcessing;
-using telvarel.FlowLab.Calculations;
 using telvarel.FlowLab.Helper;
 using System.Linq;
 

@@ -6,12 +6,6 @@ using System.Windows.Forms;
 using telvarel.FlowLab.Settings;
 using telvarel.FlowLab.Helper;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.Devices;
-using telvarel.FlowLab.Main;
-using telvarel.FlowLab.Gui.Controls;
-using telvarel.FlowLab.Measurements;
-using telvarel.FlowLab.Data.DataFiles;
-using telvarel.FlowLab.Gui.Numerics.Lib;
 
 namespace telvarel.FlowLab.Gui.Numerics
 {

@@ -1,8 +1,6 @@
 using System.Windows;
 
 
-using telvarel.Util;
-using telvarel.FlowLab.Util;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Gui.Trending;
 using telvarel.FlowLab.Debug;

@@ -53,7 +53,7 @@ namespace telvarel.FlowLab.Gui.Options
     {
       // Assigning the strings parses them, and the numbers written back come from the resulting
       // object.
-      CustomGas customGas = new CustomGas("OptionGasTypePresenter");
+      Model.CustomGas customGas = new Model.CustomGas("OptionGasTypePresenter");
       customGas.DensityString = densityStr;
       customGas.ViscosityString = viscosityStr;
       customGas.ViscosityCoefficientString = coefficientStr;
@@ -99,7 +99,7 @@ namespace telvarel.FlowLab.Gui.Options
     }
     private void LoadGasCustomGas()
     {
-      CustomGas customGas = new CustomGas("OptionGasTypePresenter");
+      Model.CustomGas customGas = new Model.CustomGas("OptionGasTypePresenter");
       customGas.Density = m_deviceSettings.GetfloatValue("Gas_CustomGasDensity");
       customGas.Viscosity = m_deviceSettings.GetfloatValue("Gas_CustomGasViscosity");
       customGas.ViscosityCoefficient = m_deviceSettings.GetfloatValue("Gas_CustomGasViscosityCoefficient");
@@ -110,7 +110,7 @@ namespace telvarel.FlowLab.Gui.Options
     /// Written without notification so SettingChanged does not call LoadGasCustomGas again and
     /// loop.
     /// </summary>
-    private void UpdateCustomGas(CustomGas customGas)
+    private void UpdateCustomGas(Model.CustomGas customGas)
     {
       m_deviceSettings.SetfloatValue("Gas_CustomGasDensity", customGas.Density, false);
       m_deviceSettings.SetfloatValue("Gas_CustomGasViscosity", customGas.Viscosity, false);

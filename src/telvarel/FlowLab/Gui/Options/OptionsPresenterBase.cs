@@ -4,7 +4,6 @@ using telvarel.FlowLab.Device;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Settings;
-using telvarel.FlowLab.Utilities.Setting;
 
 namespace telvarel.FlowLab.Gui.Options
 {

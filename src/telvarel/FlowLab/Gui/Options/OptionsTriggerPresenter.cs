@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using telvarel.FlowLab.Gui.Options;
 using telvarel.FlowLab.Model;
-using telvarel.FlowLab.Gui.Base;
-using telvarel.FlowLab.Model.Settings;
 using telvarel.FlowLab.Helper;
 
 namespace telvarel.FlowLab.Gui.Options
@@ -402,7 +400,7 @@ namespace telvarel.FlowLab.Gui.Options
                     case (int)TriggerSignalId.Flow:
                         m_lastTriggerStartUnit = (Unit)m_deviceSettings.GetIntValue("TriggerStart_FlowUnit_ID");
                         break;
-                    case (int)TriggerSignalId.Pressure:
+                    case (int)TriggerSignalId.Press:
                         m_lastTriggerStartUnit = (Unit)m_deviceSettings.GetIntValue("TriggerStart_PressureUnit_ID");
                         break;
                 }
@@ -411,7 +409,7 @@ namespace telvarel.FlowLab.Gui.Options
                     case (int)TriggerSignalId.Flow:
                         m_lastTriggerStopUnit = (Unit)m_deviceSettings.GetIntValue("TriggerStop_FlowUnit_ID");
                         break;
-                    case (int)TriggerSignalId.Pressure:
+                    case (int)TriggerSignalId.Press:
                         m_lastTriggerStopUnit = (Unit)m_deviceSettings.GetIntValue("TriggerStop_PressureUnit_ID");
                         break;
                 }
@@ -433,7 +431,7 @@ namespace telvarel.FlowLab.Gui.Options
                 case (int) TriggerSignalId.Flow:
                     m_deviceSettings.SetIntValue("TriggerStart_FlowUnit_ID", (int) m_lastTriggerStartUnit, false);
                     break;
-                case (int) TriggerSignalId.Pressure:
+                case (int) TriggerSignalId.Press:
                     m_deviceSettings.SetIntValue("TriggerStart_PressureUnit_ID", (int) m_lastTriggerStartUnit, false);
                     break;
             }
@@ -443,7 +441,7 @@ namespace telvarel.FlowLab.Gui.Options
                 case (int)TriggerSignalId.Flow:
                     m_deviceSettings.SetIntValue("TriggerStop_FlowUnit_ID", (int)m_lastTriggerStopUnit, false);
                     break;
-                case (int)TriggerSignalId.Pressure:
+                case (int)TriggerSignalId.Press:
                     m_deviceSettings.SetIntValue("TriggerStop_PressureUnit_ID", (int)m_lastTriggerStopUnit, false);
                     break;
             }

@@ -6,9 +6,7 @@ using Telerik.WinControls.UI;
 
 using telvarel.FlowLab.Device;
 using telvarel.FlowLab.Gui.Options;
-using telvarel.FlowLab.Gui.Options.Presenter;
 using telvarel.FlowLab.Gui.Options.Trigger;
-using telvarel.FlowLab.Gui.Presenter;
 using telvarel.FlowLab.Helper;
 using telvarel.FlowLab.Model;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using telvarel.FlowLab.Gui.EventArguments;
 using telvarel.FlowLab.Model;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Elements;

@@ -6,7 +6,6 @@ using telvarel.FlowLab.Gui.Test;
 using telvarel.FlowLab.Gui.Test.Elements;
 using telvarel.FlowLab.Reports;
 using telvarel.FlowLab.Settings;
-using telvarel.FlowLab.Tools;
 using System.Drawing;
 
 namespace telvarel.FlowLab.Gui.Reports

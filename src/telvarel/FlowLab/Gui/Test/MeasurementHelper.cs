@@ -34,7 +34,7 @@ namespace telvarel.FlowLab.Gui.Test
 			DeviceType deviceType = DeviceProxy.GetInstance().DeviceType;
 			if (valueId == MeasurementValueId.PRESSURE_DIFF_HIGH || valueId == MeasurementValueId.PRESSURE_DIFF_LOW)
 			{
-				if (deviceType == DeviceType.Citrex || deviceType == DeviceType.Undefined)
+				if (deviceType == DeviceType.Citrex || deviceType == DeviceType.None)
 				{
 					return MeasurementValueId.PRESSURE_DIFF;
 				}

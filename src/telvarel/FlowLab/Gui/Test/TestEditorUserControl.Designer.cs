@@ -1283,7 +1283,7 @@ namespace telvarel.FlowLab.Gui.Test
                 {
                     match = DeviceProxy.GetInstance().DeviceType == DeviceType.None;
                     match |= DeviceProxy.GetInstance().DeviceType == DeviceType.Citrex && ((TestConfigUserControl)control).CitrexValid;
-                    match |= DeviceProxy.GetInstance().DeviceType == DeviceType.PF300 && ((TestConfigUserControl)control).FlowAnalyserValid;
+                    match |= DeviceProxy.GetInstance().DeviceType == DeviceType.FlowAnalyser && ((TestConfigUserControl)control).FlowAnalyserValid;
                     match |= DeviceProxy.GetInstance().DeviceType == DeviceType.PF300Pro && ((TestConfigUserControl)control).FlowAnalyserProValid;
                 }
             }

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
-using telvarel.FlowLab.Gui.Interface;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.Gui.Model;
-using telvarel.FlowLab.Gui.User;
-using telvarel.FlowLab.Gui.Service;
 
 
 

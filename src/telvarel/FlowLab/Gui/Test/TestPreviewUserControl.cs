@@ -1,8 +1,4 @@
-using telvarel.FlowLab.Data;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.IO.Settings;
-using telvarel.FlowLab.Processing;
-using telvarel.FlowLab.Processing.Hardware;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;

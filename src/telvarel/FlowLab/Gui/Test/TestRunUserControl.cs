@@ -514,7 +514,7 @@ namespace telvarel.FlowLab.Gui.Test
                         // the connected device type.
                         validType |= (telvarel.FlowLab.Device.DeviceProxy.GetInstance().DeviceType == DeviceType.None);
                         validType |= (telvarel.FlowLab.Device.DeviceProxy.GetInstance().DeviceType == DeviceType.Citrex && ((TestConfigUserControl)control).CitrexValid);
-                        validType |= (telvarel.FlowLab.Device.DeviceProxy.GetInstance().DeviceType == DeviceType.FlowAnalyzer && ((TestConfigUserControl)control).FlowAnalyserValid);
+                        validType |= (telvarel.FlowLab.Device.DeviceProxy.GetInstance().DeviceType == DeviceType.FlowAnalyser && ((TestConfigUserControl)control).FlowAnalyserValid);
                         validType |= (telvarel.FlowLab.Device.DeviceProxy.GetInstance().DeviceType == DeviceType.PF300Pro && ((TestConfigUserControl)control).FlowAnalyserProValid);
 
                         if (!validType)

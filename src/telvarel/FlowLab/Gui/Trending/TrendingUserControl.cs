@@ -7,7 +7,6 @@ using System.Globalization;
 using telvarel.FlowLab.Helper;
 using telvarel.FlowLab.Device;
 using telvarel.FlowLab.Model;
-using telvarel.FlowLab.Exceptions;
 
 using telvarel.FlowLab.DataProcessing;
 using telvarel.FlowLab.Trending;

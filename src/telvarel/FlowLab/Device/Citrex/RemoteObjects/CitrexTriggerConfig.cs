@@ -93,14 +93,14 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
         public bool EqualsDeviceSettings()
         {
             DeviceSettings settings = DeviceSettings.GetInstance();
-            int triggerSource = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerSource.ToString());
-            int triggerStartSignal = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStartSignal.ToString());
-            int triggerStopSignal = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStopSignal.ToString());
-            int triggerStartValue = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStartValue.ToString());
-            int triggerStopValue = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStopValue.ToString());
-            int triggerStartEdge = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStartEdge.ToString());
-            int triggerStopEdge = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerStopEdge.ToString());
-            int triggerDelay = settings.GetIntValue(CONFIG_VARIABLE_NAME.TriggerDelay.ToString());
+            int triggerSource = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSOURCE);
+            int triggerStartSignal = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTARTSIGNAL);
+            int triggerStopSignal = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTOPSIGNAL);
+            int triggerStartValue = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTARTVALUE);
+            int triggerStopValue = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTOPVALUE);
+            int triggerStartEdge = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTARTEDGE);
+            int triggerStopEdge = settings.GetIntValue(DeviceSettings.KEY_TRIGGERSTOPEDGE);
+            int triggerDelay = settings.GetIntValue(DeviceSettings.KEY_TRIGGERDELAY);
             TriggerConfig tc = new TriggerConfig(triggerSource, triggerStartSignal, triggerStopSignal, triggerStartValue, triggerStopValue, triggerStartEdge, triggerStopEdge, triggerDelay);
             // The comparison runs on converted values, so saved settings that differ only in ways
             // the conversion discards still count as equal.
@@ -128,14 +128,14 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
             // take this value.
             int triggerDelay = StartDelay;
 
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerSource.ToString(), triggerSource, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStartSignal.ToString(), triggerStartSignal, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStopSignal.ToString(), triggerStopSignal, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStartValue.ToString(), triggerStartValue, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStopValue.ToString(), triggerStopValue, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStartEdge.ToString(), triggerStartEdge, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerStopEdge.ToString(), triggerStopEdge, true);
-            settings.SetIntValue(CONFIG_VARIABLE_NAME.TriggerDelay.ToString(), triggerDelay, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSOURCE, triggerSource, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTARTSIGNAL, triggerStartSignal, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTOPSIGNAL, triggerStopSignal, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTARTVALUE, triggerStartValue, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTOPVALUE, triggerStopValue, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTARTEDGE, triggerStartEdge, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERSTOPEDGE, triggerStopEdge, true);
+            settings.SetIntValue(DeviceSettings.KEY_TRIGGERDELAY, triggerDelay, true);
 
             var debugMessage = $"Save trigger settings ({triggerSource}/{triggerStartSignal}/{triggerStopSignal}/{triggerStartValue}/{triggerStopValue}/{triggerStartEdge}/{triggerStopEdge}/{triggerDelay}";
             DebugOutput.WriteDebugMessage(debugMessage, DebugLevel.Detail);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using telvarel.FlowLab.Buffering;
-using telvarel.FlowLab.Global;
 using telvarel.FlowLab.Model;
 
 namespace telvarel.FlowLab.Device.PF300Pro.Buffering

@@ -2,7 +2,6 @@ using System;
 using telvarel.FlowLab.Debug;
 using telvarel.FlowLab.Model;
 using telvarel.FlowLab.Settings;
-using telvarel.FlowLab.Device.PF300Pro.Constants;
 
 namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
 {
@@ -107,13 +106,13 @@ namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
                     break;
             }
 
-            // Any stored signal value other than Digital becomes Analog, and any edge other than
+            // Any stored signal value other than Flow becomes Pressure, and any edge other than
             // Falling becomes Rising, so unknown values never throw.
-            StartSignal = config.TriggerStartSignal == (int)TriggerSignalId.Digital
-                              ? EnumIdentifiers.TriggerSignal.Digital
-                              : EnumIdentifiers.TriggerSignal.Analog;
+            StartSignal = config.TriggerStartSignal == (int)TriggerSignalId.Flow
+                              ? EnumIdentifiers.TriggerSignal.Flow
+                              : EnumIdentifiers.TriggerSignal.Pressure;
 
-            StartEdge = config.TriggerStartEdge == (int)TriggerEdgeId.Falling
+            StartEdge = config.TriggerStartEdge == (int)TriggerSlopeId.FallingEdge
                               ? EnumIdentifiers.TriggerEdge.Falling
                               : EnumIdentifiers.TriggerEdge.Rising;
 
@@ -124,11 +123,11 @@ namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
             // come back unchanged.
             StartDelay = (ushort)(config.TriggerDelay);
 
-            EndSignal = config.TriggerStopSignal == (int)TriggerSignalId.Digital
-                              ? EnumIdentifiers.TriggerSignal.Digital
-                              : EnumIdentifiers.TriggerSignal.Analog;
+            EndSignal = config.TriggerStopSignal == (int)TriggerSignalId.Flow
+                              ? EnumIdentifiers.TriggerSignal.Flow
+                              : EnumIdentifiers.TriggerSignal.Pressure;
 
-            EndEdge = config.TriggerStopEdge == (int)TriggerEdgeId.Falling
+            EndEdge = config.TriggerStopEdge == (int)TriggerSlopeId.FallingEdge
                               ? EnumIdentifiers.TriggerEdge.Falling
                               : EnumIdentifiers.TriggerEdge.Rising;
 
@@ -202,13 +201,13 @@ namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
                 TriggerSourceId.InternHf :
                 TriggerSourceId.ExternHf;
 
-            TriggerSignalId startSIgnal = StartSignal == EnumIdentifiers.TriggerSignal.Digital ?
-                TriggerSignalId.Digital :
-                TriggerSignalId.Analog;
+            TriggerSignalId startSIgnal = StartSignal == EnumIdentifiers.TriggerSignal.Flow ?
+                TriggerSignalId.Flow :
+                TriggerSignalId.Press;
 
-            TriggerSignalId endSignal = EndSignal == EnumIdentifiers.TriggerSignal.Digital ?
-                TriggerSignalId.Digital :
-                TriggerSignalId.Analog;
+            TriggerSignalId endSignal = EndSignal == EnumIdentifiers.TriggerSignal.Flow ?
+                TriggerSignalId.Flow :
+                TriggerSignalId.Press;
 
             // Scaling back to tenths truncates toward zero. For example, 2.57 saves as 25 and
             // reads back as 2.5, so a level with finer resolution no longer equals the saved
@@ -216,13 +215,13 @@ namespace telvarel.FlowLab.Device.PF300Pro.RemoteObjects
             int startValue = (int)(StartLevel * 10.0F);
             int endValue = (int)(EndLevel * 10.0F);
 
-            TriggerEdgeId startEdge = StartEdge == EnumIdentifiers.TriggerEdge.Falling ?
-                TriggerEdgeId.Falling :
-                TriggerEdgeId.Rising;
+            TriggerSlopeId startEdge = StartEdge == EnumIdentifiers.TriggerEdge.Falling ?
+                TriggerSlopeId.FallingEdge :
+                TriggerSlopeId.RisingEdge;
 
-            TriggerEdgeId endEdge = EndEdge == EnumIdentifiers.TriggerEdge.Falling ?
-                TriggerEdgeId.Falling :
-                TriggerEdgeId.Rising;
+            TriggerSlopeId endEdge = EndEdge == EnumIdentifiers.TriggerEdge.Falling ?
+                TriggerSlopeId.FallingEdge :
+                TriggerSlopeId.RisingEdge;
 
             // Only StartDelay is saved. EndDelay is dropped, and after a reload it equals
             // StartDelay.

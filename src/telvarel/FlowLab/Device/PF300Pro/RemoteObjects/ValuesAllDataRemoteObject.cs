@@ -1,7 +1,4 @@
-using Welvirel.Base.Remoting.Implementation.TCP.BinaryFormatter;
 using Welvirel.Base.Remoting.Interfaces;
-using Welvirel.Utils.Logging;
-using telvarel.FlowLab.Global;
 using telvarel.FlowLab.Buffering;
 using telvarel.FlowLab.Device.PF300Pro.Buffering;
 using telvarel.FlowLab.Debug;

@@ -21,7 +21,7 @@ namespace telvarel.FlowLab.Gui.Options.CustomGas
         private CustomGasCalculatorUserControl customGasCalcCtrl1;
         private System.Windows.Forms.PictureBox picDeselectAll;
 
-        private CustomGas m_mixtureGas;
+        private Model.CustomGas m_mixtureGas;
         private ArrayList m_CustomGasCalcControls;
         private bool m_showReadOnlyGasParameters;
         private System.Windows.Forms.TextBox txtMixtureViscosityCoefficient;
@@ -74,7 +74,7 @@ namespace telvarel.FlowLab.Gui.Options.CustomGas
             m_customGasCalcColl = CustomGasCalcColl.getInstance();
             // Placeholder mixture with zero parameters, so MixtureGas is never null before the
             // first calculation. initControls replaces it right away.
-            m_mixtureGas = CustomGas.create("Mixture", "Mixture", 0f, 0f, 0f, false);
+            m_mixtureGas = Model.CustomGas.create("Mixture", "Mixture", 0f, 0f, 0f, false);
             // Settings are reloaded into the shared collection on every open. Edits left over from
             // an earlier cancelled dialog are overwritten, since only OK calls updateSettings.
             m_customGasCalcColl.loadFromSettings();
@@ -632,7 +632,7 @@ namespace telvarel.FlowLab.Gui.Options.CustomGas
         /// <summary>
         /// Property for accessing the mixture (i.e. current active) gas.
         /// </summary>
-        public CustomGas MixtureGas
+        public Model.CustomGas MixtureGas
         {
             get
             {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using telvarel.FlowLab.Device;
 using telvarel.FlowLab.Gui.Language;
-using telvarel.FlowLab.Gui.Main;
 using telvarel.FlowLab.Model;
 
 namespace telvarel.FlowLab.Gui.Test.Elements

@@ -26,7 +26,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             // TestComponentManager has to exist before DisableBasedOnTestMode runs, because that
             // override reads its TestMode.
             TestComponentManager = new TestComponentManager(testMode, this);
-            if (testMode != TestMode.Normal)
+            if (testMode != TestMode.Test)
             {
                 // Outside Normal mode the edit button is taken off the panel entirely, not just
                 // disabled.
@@ -138,7 +138,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             base.DisableBasedOnTestMode();
 
             // Disable all the elements as we just don't want these values updated in the factory test
-            if (TestComponentManager.TestMode != TestMode.Normal)
+            if (TestComponentManager.TestMode != TestMode.Test)
             {
                 gasTypeComboBox.Enabled = false;
                 volumeStandardComboBox.Enabled = false;

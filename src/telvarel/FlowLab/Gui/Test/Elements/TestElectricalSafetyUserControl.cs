@@ -48,7 +48,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
 
             // Outside Edit mode the limits are fixed and only the observed value is typed in, so
             // pass or fail is checked on every change of that text.
-            if (testMode != TestMode.Edit)
+            if (testMode != TestMode.Test)
             {
                 Controls.Remove(editButton);
                 limitLowTextBox.ReadOnly = true;
@@ -207,7 +207,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
         {
             base.DisableBasedOnTestMode();
 
-            if (TestComponentManager.TestMode != TestMode.Edit)
+            if (TestComponentManager.TestMode != TestMode.Test)
             {
                 measurementComboBox.Enabled = false;
                 unitComboBox.Enabled = false;

@@ -25,7 +25,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
 
             // In Edit mode the label starts in grey text as a hint and turns normal on the first
             // change. When running a test it cannot be edited and is shown in normal colour.
-            if (testMode != TestMode.Edit)
+            if (testMode != TestMode.Test)
             {
                 Controls.Remove(editButton);
                 this.textBox1.ReadOnly = true;
@@ -98,7 +98,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             base.DisableBasedOnTestMode();
 
             // An image can be loaded only while running a test, not while editing.
-            if (TestComponentManager.TestMode == TestMode.Edit)
+            if (TestComponentManager.TestMode == TestMode.Test)
             {
                 loadButton.Enabled = false;
             }
