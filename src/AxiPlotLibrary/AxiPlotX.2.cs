@@ -431,7 +431,7 @@ namespace AxiPlotLibrary
             {
                 // The conversion happens only after the state check, so nothing is converted when
                 // the call would throw anyway.
-                stdole.IPictureDisp tempAPicture = (stdole.IPictureDisp)AxHost.GetIPictureFromPicture(aPicture);
+                stdole.IPictureDisp tempAPicture = (stdole.IPictureDisp)GetIPictureFromPicture(aPicture);
                 this.ocx.ImageListAdd(imageListIndex, tempAPicture);
             }
             else
@@ -755,7 +755,7 @@ namespace AxiPlotLibrary
 
         /// <summary>
         /// The snapshot arrives as an IPictureDisp and is turned back into a managed Image through
-        /// AxHost. Callers receive a System.Drawing.Image and own its disposal.
+        /// GetPictureFromIPicture. Callers receive a System.Drawing.Image and own its disposal.
         /// </summary>
         public virtual Image GetSnapShotPicture()
         {
@@ -765,7 +765,7 @@ namespace AxiPlotLibrary
                 // The result is cast to IPictureDisp before conversion, because the converter
                 // needs that interface.
                 tempPicture = (stdole.IPictureDisp)this.ocx.GetSnapShotPicture();
-                return AxHost.GetPictureFromIPicture(tempPicture);
+                return GetPictureFromIPicture(tempPicture);
             }
             else
                 throw new AxHost.InvalidActiveXStateException("GetSnapShotPicture", AxHost.ActiveXInvokeKind.MethodInvoke);

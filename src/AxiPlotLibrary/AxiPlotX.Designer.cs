@@ -12,7 +12,6 @@ namespace AxiPlotLibrary
 	/// <summary>
 	/// AxiPlotX - Class for Microsoft Active X Server interactivePlotX.
 	/// </summary>
-	[DefaultEvent("OnClick"), ClsidAttribute("{1791c036-8981-492a-bd28-f2331bc9b7c7}"), DesignTimeVisibleAttribute(true)]
 	public partial class AxiPlotX : System.Windows.Forms.AxHost
 	{
 		private iPlotLibrary.IiPlotX ocx; 
@@ -499,7 +498,7 @@ namespace AxiPlotLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return AxHost.GetColorFromOleColor(ocx.BackGroundColor);
+				return GetColorFromOleColor(ocx.BackGroundColor);
 			}
 			set
 			{
@@ -507,7 +506,7 @@ namespace AxiPlotLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundColor", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.BackGroundColor = AxHost.GetOleColorFromColor(value);
+				ocx.BackGroundColor = GetOleColorFromColor(value);
 			}
 		}
 

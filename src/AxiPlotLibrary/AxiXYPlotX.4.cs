@@ -719,10 +719,10 @@ namespace AxiPlotLibrary
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageListAdd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// AxHost.GetIPictureFromPicture turns the managed Image into the COM picture the
+			// GetIPictureFromPicture turns the managed Image into the COM picture the
 			// control accepts. The conversion must happen here because the control cannot take a
 			// System.Drawing.Image directly.
-			stdole.IPictureDisp aPicturePicture = ((stdole.IPictureDisp)(System.Windows.Forms.AxHost.GetIPictureFromPicture(aPicture)));
+			stdole.IPictureDisp aPicturePicture = ((stdole.IPictureDisp)(GetIPictureFromPicture(aPicture)));
 			// The converted picture, not the original Image, is what the control receives.
 			this.ocx.ImageListAdd(imageListIndex, aPicturePicture);
 		}

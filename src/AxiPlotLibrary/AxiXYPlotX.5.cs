@@ -29,7 +29,7 @@ namespace AxiPlotLibrary
 			stdole.IPictureDisp result = ocx.GetSnapShotPicture();
 			// GetPictureFromIPicture wraps the IPictureDisp as a managed Image. The cast only
 			// narrows the declared return type.
-			return (System.Drawing.Image) System.Windows.Forms.AxHost.GetPictureFromIPicture( result );
+			return (System.Drawing.Image) GetPictureFromIPicture( result );
 
 		}
 

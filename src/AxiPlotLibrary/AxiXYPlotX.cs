@@ -27,7 +27,7 @@ namespace AxiPlotLibrary
                 // The control holds fonts as stdole.IFontDisp; GetFontFromIFont builds a
                 // System.Drawing.Font from it, so the getter returns a converted font, not the
                 // control's own font object.
-                return (global::System.Drawing.Font)AxHost.GetFontFromIFont(this.ocx.TitleFont);
+                return (global::System.Drawing.Font)GetFontFromIFont(this.ocx.TitleFont);
             }
             set
             {
@@ -37,7 +37,7 @@ namespace AxiPlotLibrary
                 }
                 // The font is converted to IFontDisp before it is assigned, so changing the passed
                 // Font afterwards does not change the title.
-                this.ocx.TitleFont = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
+                this.ocx.TitleFont = (stdole.IFontDisp)GetIFontFromFont(value);
             }
         }
 
@@ -57,7 +57,7 @@ namespace AxiPlotLibrary
                 }
                 // GetColorFromOleColor turns the OLE value back into a Color. OLE colours store
                 // red in the low byte, so Color.Red round-trips through the integer 0x000000FF.
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.TitleFontColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.TitleFontColor);
             }
             set
             {
@@ -67,7 +67,7 @@ namespace AxiPlotLibrary
                 }
                 // GetOleColorFromColor drops the alpha channel, so a half-transparent colour comes
                 // back from the getter fully opaque.
-                this.ocx.TitleFontColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.TitleFontColor = GetOleColorFromColor(value);
             }
         }
 
@@ -339,7 +339,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("HintsFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Font)AxHost.GetFontFromIFont(this.ocx.HintsFont);
+                return (global::System.Drawing.Font)GetFontFromIFont(this.ocx.HintsFont);
             }
             set
             {
@@ -347,7 +347,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("HintsFont", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.HintsFont = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
+                this.ocx.HintsFont = (stdole.IFontDisp)GetIFontFromFont(value);
             }
         }
 
@@ -364,7 +364,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("HintsFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.HintsFontColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.HintsFontColor);
             }
             set
             {
@@ -372,7 +372,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("HintsFontColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.HintsFontColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.HintsFontColor = GetOleColorFromColor(value);
             }
         }
 
@@ -389,7 +389,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Font)AxHost.GetFontFromIFont(this.ocx.AnnotationDefaultFont);
+                return (global::System.Drawing.Font)GetFontFromIFont(this.ocx.AnnotationDefaultFont);
             }
             set
             {
@@ -397,7 +397,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultFont", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.AnnotationDefaultFont = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
+                this.ocx.AnnotationDefaultFont = (stdole.IFontDisp)GetIFontFromFont(value);
             }
         }
 
@@ -414,7 +414,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.AnnotationDefaultFontColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.AnnotationDefaultFontColor);
             }
             set
             {
@@ -422,7 +422,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultFontColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.AnnotationDefaultFontColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.AnnotationDefaultFontColor = GetOleColorFromColor(value);
             }
         }
 
@@ -465,7 +465,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultBrushColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.AnnotationDefaultBrushColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.AnnotationDefaultBrushColor);
             }
             set
             {
@@ -473,7 +473,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultBrushColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.AnnotationDefaultBrushColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.AnnotationDefaultBrushColor = GetOleColorFromColor(value);
             }
         }
 
@@ -517,7 +517,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultPenColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.AnnotationDefaultPenColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.AnnotationDefaultPenColor);
             }
             set
             {
@@ -525,7 +525,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultPenColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.AnnotationDefaultPenColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.AnnotationDefaultPenColor = GetOleColorFromColor(value);
             }
         }
 
@@ -871,7 +871,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundGradientStartColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackGroundGradientStartColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.BackGroundGradientStartColor);
             }
             set
             {
@@ -879,7 +879,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundGradientStartColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BackGroundGradientStartColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.BackGroundGradientStartColor = GetOleColorFromColor(value);
             }
         }
 
@@ -896,7 +896,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundGradientStopColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (global::System.Drawing.Color)AxHost.GetColorFromOleColor(this.ocx.BackGroundGradientStopColor);
+                return (global::System.Drawing.Color)GetColorFromOleColor(this.ocx.BackGroundGradientStopColor);
             }
             set
             {
@@ -904,7 +904,7 @@ namespace AxiPlotLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundGradientStopColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BackGroundGradientStopColor = AxHost.GetOleColorFromColor(value);
+                this.ocx.BackGroundGradientStopColor = GetOleColorFromColor(value);
             }
         }
 

@@ -458,9 +458,9 @@ namespace AxiPlotLibrary
 
         internal void RaiseOnOnYAxisCustomizeLabel(object sender, IiPlotXEvents_OnYAxisCustomizeLabelEvent e)
         {
-            if (this.OnYAxisCustomizeLabel != null)
+            if (this.aih != null)
             {
-                this.OnYAxisCustomizeLabel(sender, e);
+                this.aih(sender, e);
             }
         }
 
@@ -471,129 +471,129 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnBeforePrint(object sender, EventArgs e)
         {
-            if (this.OnBeforePrint != null)
+            if (this.aii != null)
             {
-                this.OnBeforePrint(sender, e);
+                this.aii(sender, e);
             }
         }
 
         internal void RaiseOnOnAfterPrint(object sender, EventArgs e)
         {
-            if (this.OnAfterPrint != null)
+            if (this.aij != null)
             {
-                this.OnAfterPrint(sender, e);
+                this.aij(sender, e);
             }
         }
 
         internal void RaiseOnOnClickDataPoint(object sender, IiPlotXEvents_OnClickDataPointEvent e)
         {
-            if (this.OnClickDataPoint != null)
+            if (this.aik != null)
             {
-                this.OnClickDataPoint(sender, e);
+                this.aik(sender, e);
             }
         }
 
         internal void RaiseOnOnClickAnnotation(object sender, IiPlotXEvents_OnClickAnnotationEvent e)
         {
-            if (this.OnClickAnnotation != null)
+            if (this.ail != null)
             {
-                this.OnClickAnnotation(sender, e);
+                this.ail(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusChannel(object sender, IiPlotXEvents_OnGotFocusChannelEvent e)
         {
-            if (this.OnGotFocusChannel != null)
+            if (this.aim != null)
             {
-                this.OnGotFocusChannel(sender, e);
+                this.aim(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusXAxis(object sender, IiPlotXEvents_OnGotFocusXAxisEvent e)
         {
-            if (this.OnGotFocusXAxis != null)
+            if (this.ain != null)
             {
-                this.OnGotFocusXAxis(sender, e);
+                this.ain(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusYAxis(object sender, IiPlotXEvents_OnGotFocusYAxisEvent e)
         {
-            if (this.OnGotFocusYAxis != null)
+            if (this.aio != null)
             {
-                this.OnGotFocusYAxis(sender, e);
+                this.aio(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusDataCursor(object sender, IiPlotXEvents_OnGotFocusDataCursorEvent e)
         {
-            if (this.OnGotFocusDataCursor != null)
+            if (this.aip != null)
             {
-                this.OnGotFocusDataCursor(sender, e);
+                this.aip(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusDataView(object sender, IiPlotXEvents_OnGotFocusDataViewEvent e)
         {
-            if (this.OnGotFocusDataView != null)
+            if (this.aiq != null)
             {
-                this.OnGotFocusDataView(sender, e);
+                this.aiq(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusLegend(object sender, IiPlotXEvents_OnGotFocusLegendEvent e)
         {
-            if (this.OnGotFocusLegend != null)
+            if (this.air != null)
             {
-                this.OnGotFocusLegend(sender, e);
+                this.air(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusChannel(object sender, IiPlotXEvents_OnLostFocusChannelEvent e)
         {
-            if (this.OnLostFocusChannel != null)
+            if (this.ais != null)
             {
-                this.OnLostFocusChannel(sender, e);
+                this.ais(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusXAxis(object sender, IiPlotXEvents_OnLostFocusXAxisEvent e)
         {
-            if (this.OnLostFocusXAxis != null)
+            if (this.ait != null)
             {
-                this.OnLostFocusXAxis(sender, e);
+                this.ait(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusYAxis(object sender, IiPlotXEvents_OnLostFocusYAxisEvent e)
         {
-            if (this.OnLostFocusYAxis != null)
+            if (this.aiu != null)
             {
-                this.OnLostFocusYAxis(sender, e);
+                this.aiu(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusDataCursor(object sender, IiPlotXEvents_OnLostFocusDataCursorEvent e)
         {
-            if (this.OnLostFocusDataCursor != null)
+            if (this.aiv != null)
             {
-                this.OnLostFocusDataCursor(sender, e);
+                this.aiv(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusDataView(object sender, IiPlotXEvents_OnLostFocusDataViewEvent e)
         {
-            if (this.OnLostFocusDataView != null)
+            if (this.aiw != null)
             {
-                this.OnLostFocusDataView(sender, e);
+                this.aiw(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusLegend(object sender, IiPlotXEvents_OnLostFocusLegendEvent e)
         {
-            if (this.OnLostFocusLegend != null)
+            if (this.aix != null)
             {
-                this.OnLostFocusLegend(sender, e);
+                this.aix(sender, e);
             }
         }
 
@@ -603,17 +603,17 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnLimitLine1PositionChange(object sender, IiPlotXEvents_OnLimitLine1PositionChangeEvent e)
         {
-            if (this.OnLimitLine1PositionChange != null)
+            if (this.aiy != null)
             {
-                this.OnLimitLine1PositionChange(sender, e);
+                this.aiy(sender, e);
             }
         }
 
         internal void RaiseOnOnLimitLine2PositionChange(object sender, IiPlotXEvents_OnLimitLine2PositionChangeEvent e)
         {
-            if (this.OnLimitLine2PositionChange != null)
+            if (this.aiz != null)
             {
-                this.OnLimitLine2PositionChange(sender, e);
+                this.aiz(sender, e);
             }
         }
 
@@ -623,17 +623,17 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnBeforeLoadProperties(object sender, EventArgs e)
         {
-            if (this.OnBeforeLoadProperties != null)
+            if (this.aja != null)
             {
-                this.OnBeforeLoadProperties(sender, e);
+                this.aja(sender, e);
             }
         }
 
         internal void RaiseOnOnAfterLoadProperties(object sender, EventArgs e)
         {
-            if (this.OnAfterLoadProperties != null)
+            if (this.ajb != null)
             {
-                this.OnAfterLoadProperties(sender, e);
+                this.ajb(sender, e);
             }
         }
     }

@@ -461,6 +461,7 @@ namespace iPlotLibrary
         isccGround = 2,                                    // iPlotLibrary.TxiScopeChannelCoupling
     }
 
+#if IPLOT_COCLASSES
     [ComImport]
     [Guid("B63BA7DF-BF62-44E7-A3F5-363CF902338E")] 
     [ComSourceInterfaces("iPlotLibrary.IiPlotAnnotationEvents\0")]
@@ -529,6 +530,7 @@ namespace iPlotLibrary
         [DispId(55)]
         public virtual extern void ImageLoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
+#endif
 
     /// <summary>
     /// These delegate types are ComVisible(false): they are managed-side handler signatures for the

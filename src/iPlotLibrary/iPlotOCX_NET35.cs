@@ -60,7 +60,7 @@ namespace iPlotLibrary
   [Guid("77D77E87-5337-4FE4-B829-DB10FCAA6DBB")]
   [ComImport]
   [TypeLibType((short) 4160)]
-  public interface IiScopeX
+  public partial interface IiScopeX
   {
     /// <summary>
     /// DataBlockBegin and DataBlockEnd are declared as a pair; data added through AddChannelData
