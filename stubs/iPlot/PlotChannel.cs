@@ -69,10 +69,13 @@ namespace iPlotLibrary.StandIn
             get { return m_RingBufferSize; }
             set
             {
-                m_RingBufferSize = value;
-                while (m_RingBufferSize > 0 && m_Count > m_RingBufferSize)
+                lock (m_Plot.SyncRoot)
                 {
-                    RemoveOldest();
+                    m_RingBufferSize = value;
+                    while (m_RingBufferSize > 0 && m_Count > m_RingBufferSize)
+                    {
+                        RemoveOldest();
+                    }
                 }
             }
         }
@@ -99,21 +102,30 @@ namespace iPlotLibrary.StandIn
 
         public int AddXY(double X, double Y)
         {
-            return Add(X, Y);
+            lock (m_Plot.SyncRoot)
+            {
+                return Add(X, Y);
+            }
         }
 
         public int AddXNull(double X)
         {
-            return Add(X, double.NaN);
+            lock (m_Plot.SyncRoot)
+            {
+                return Add(X, double.NaN);
+            }
         }
 
         public void Clear()
         {
-            m_Start = 0;
-            m_Count = 0;
-            m_Sorted = true;
-            m_RangeValid = true;
-            m_Plot.RequestRepaint();
+            lock (m_Plot.SyncRoot)
+            {
+                m_Start = 0;
+                m_Count = 0;
+                m_Sorted = true;
+                m_RangeValid = true;
+                m_Plot.RequestRepaint();
+            }
         }
 
         /// <summary>
@@ -134,26 +146,38 @@ namespace iPlotLibrary.StandIn
 
         public double GetXMin()
         {
-            UpdateRange();
-            return m_XMin;
+            lock (m_Plot.SyncRoot)
+            {
+                UpdateRange();
+                return m_XMin;
+            }
         }
 
         public double GetXMax()
         {
-            UpdateRange();
-            return m_XMax;
+            lock (m_Plot.SyncRoot)
+            {
+                UpdateRange();
+                return m_XMax;
+            }
         }
 
         public double GetYMin()
         {
-            UpdateRange();
-            return m_YMin;
+            lock (m_Plot.SyncRoot)
+            {
+                UpdateRange();
+                return m_YMin;
+            }
         }
 
         public double GetYMax()
         {
-            UpdateRange();
-            return m_YMax;
+            lock (m_Plot.SyncRoot)
+            {
+                UpdateRange();
+                return m_YMax;
+            }
         }
 
         /// <summary>
@@ -162,29 +186,32 @@ namespace iPlotLibrary.StandIn
         /// </summary>
         public bool GetYInterpolated(double XValue, ref double YValue)
         {
-            int index = FindFirstAtOrAbove(XValue);
-            if (index >= m_Count)
+            lock (m_Plot.SyncRoot)
             {
-                return false;
-            }
-            double x1 = GetX(index), y1 = GetY(index);
-            if (x1 == XValue)
-            {
-                if (double.IsNaN(y1)) return false;
-                YValue = y1;
+                int index = FindFirstAtOrAbove(XValue);
+                if (index >= m_Count)
+                {
+                    return false;
+                }
+                double x1 = GetX(index), y1 = GetY(index);
+                if (x1 == XValue)
+                {
+                    if (double.IsNaN(y1)) return false;
+                    YValue = y1;
+                    return true;
+                }
+                if (index == 0)
+                {
+                    return false;
+                }
+                double x0 = GetX(index - 1), y0 = GetY(index - 1);
+                if (double.IsNaN(y0) || double.IsNaN(y1))
+                {
+                    return false;
+                }
+                YValue = y0 + (y1 - y0) * (XValue - x0) / (x1 - x0);
                 return true;
             }
-            if (index == 0)
-            {
-                return false;
-            }
-            double x0 = GetX(index - 1), y0 = GetY(index - 1);
-            if (double.IsNaN(y0) || double.IsNaN(y1))
-            {
-                return false;
-            }
-            YValue = y0 + (y1 - y0) * (XValue - x0) / (x1 - x0);
-            return true;
         }
 
         /// <summary>

@@ -82,6 +82,7 @@ namespace iPlotLibrary.StandIn
         private bool m_Paused;
         private Size m_Size = new Size(280, 152);
 
+        private readonly object m_SyncRoot = new object();
         private bool m_LoggingActive;
         private readonly List<string> m_LogRows = new List<string>();
 
@@ -151,6 +152,16 @@ namespace iPlotLibrary.StandIn
         #endregion
 
         #region properties
+
+        /// <summary>
+        /// Locked while the data or the objects change and while the chart is drawn: the program
+        /// adds data from the device's thread, which a native control would have had marshalled
+        /// to its own.
+        /// </summary>
+        public object SyncRoot
+        {
+            get { return m_SyncRoot; }
+        }
 
         /// <summary>
         /// The kind of chart.
@@ -384,13 +395,13 @@ namespace iPlotLibrary.StandIn
 
         public void RemoveAllChannels()
         {
-            m_Channels.Clear();
+            lock (m_SyncRoot) m_Channels.Clear();
             RequestRepaint();
         }
 
         public void RemoveAllYAxes()
         {
-            m_YAxes.Clear();
+            lock (m_SyncRoot) m_YAxes.Clear();
             RequestRepaint();
         }
 
@@ -427,27 +438,30 @@ namespace iPlotLibrary.StandIn
         /// </summary>
         public void AddDataArray(double XValue, object Data)
         {
-            IList values = Data as IList ?? new object[] { Data };
-            StringBuilder row = new StringBuilder(XValue.ToString("R", CultureInfo.InvariantCulture));
-            for (int i = 0; i < values.Count; i++)
+            lock (m_SyncRoot)
             {
-                double y = values[i] == null ? double.NaN : Convert.ToDouble(values[i], CultureInfo.InvariantCulture);
-                if (i < m_Channels.Count)
+                IList values = Data as IList ?? new object[] { Data };
+                StringBuilder row = new StringBuilder(XValue.ToString("R", CultureInfo.InvariantCulture));
+                for (int i = 0; i < values.Count; i++)
                 {
-                    m_Channels[i].AddXY(XValue, y);
+                    double y = values[i] == null ? double.NaN : Convert.ToDouble(values[i], CultureInfo.InvariantCulture);
+                    if (i < m_Channels.Count)
+                    {
+                        m_Channels[i].AddXY(XValue, y);
+                    }
+                    row.Append('\t');
+                    if (!double.IsNaN(y))
+                    {
+                        row.Append(y.ToString("R", CultureInfo.InvariantCulture));
+                    }
                 }
-                row.Append('\t');
-                if (!double.IsNaN(y))
+                if (m_LoggingActive)
                 {
-                    row.Append(y.ToString("R", CultureInfo.InvariantCulture));
-                }
-            }
-            if (m_LoggingActive)
-            {
-                m_LogRows.Add(row.ToString());
-                if (m_LogRows.Count >= Math.Max(1, LogBufferSize))
-                {
-                    FlushLog();
+                    m_LogRows.Add(row.ToString());
+                    if (m_LogRows.Count >= Math.Max(1, LogBufferSize))
+                    {
+                        FlushLog();
+                    }
                 }
             }
         }
@@ -483,10 +497,13 @@ namespace iPlotLibrary.StandIn
             {
                 return;
             }
-            double low, high;
-            if (GetDataRange(axis, true, out low, out high))
+            lock (m_SyncRoot)
             {
-                axis.Track(low, high);
+                double low, high;
+                if (GetDataRange(axis, true, out low, out high))
+                {
+                    axis.Track(low, high);
+                }
             }
         }
 
@@ -772,32 +789,35 @@ namespace iPlotLibrary.StandIn
         /// </summary>
         public void LoadPropertiesFromFile(string FileName)
         {
-            Dictionary<string, IList> lists = new Dictionary<string, IList>();
-            foreach (KeyValuePair<string, IList> list in PropertyLists())
+            lock (m_SyncRoot)
             {
-                list.Value.Clear();
-                lists.Add(list.Key, list.Value);
-            }
-            object target = null;
-            foreach (string line in File.ReadAllLines(FileName))
-            {
-                if (line.StartsWith("[") && line.EndsWith("]"))
+                Dictionary<string, IList> lists = new Dictionary<string, IList>();
+                foreach (KeyValuePair<string, IList> list in PropertyLists())
                 {
-                    string section = line.Substring(1, line.Length - 2);
-                    string kind = section.Split(' ')[0];
-                    target = section == "Plot" ? this : NewObject(kind);
-                    if (target != this)
+                    list.Value.Clear();
+                    lists.Add(list.Key, list.Value);
+                }
+                object target = null;
+                foreach (string line in File.ReadAllLines(FileName))
+                {
+                    if (line.StartsWith("[") && line.EndsWith("]"))
                     {
-                        lists[kind].Add(target);
+                        string section = line.Substring(1, line.Length - 2);
+                        string kind = section.Split(' ')[0];
+                        target = section == "Plot" ? this : NewObject(kind);
+                        if (target != this)
+                        {
+                            lists[kind].Add(target);
+                        }
+                    }
+                    else if (target != null && line.Contains("="))
+                    {
+                        int equals = line.IndexOf('=');
+                        ReadProperty(target, line.Substring(0, equals), line.Substring(equals + 1));
                     }
                 }
-                else if (target != null && line.Contains("="))
-                {
-                    int equals = line.IndexOf('=');
-                    ReadProperty(target, line.Substring(0, equals), line.Substring(equals + 1));
-                }
+                RequestRepaint();
             }
-            RequestRepaint();
         }
 
         private IEnumerable<KeyValuePair<string, IList>> PropertyLists()

@@ -27,6 +27,14 @@ namespace iPlotLibrary.StandIn
         /// </summary>
         public void Paint(Graphics g, Rectangle bounds)
         {
+            lock (SyncRoot)
+            {
+                PaintChart(g, bounds);
+            }
+        }
+
+        private void PaintChart(Graphics g, Rectangle bounds)
+        {
             g.SmoothingMode = SmoothingMode.None;
             using (Brush back = new SolidBrush(ToColor(BackGroundColor)))
             {
