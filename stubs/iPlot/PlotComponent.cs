@@ -5,14 +5,15 @@
 //
 // Log file (LogFileName, while LoggingActive, between LogActivate and LogDeactivate): every
 // AddDataArray call appends one row, after whatever the file already holds when LogActivate is
-// called with Append true (LogActivate(false) empties it first). A row is the X value and then one
-// Y value per channel, in channel order, separated by one tab character (\t) and ended by CR LF
-// (\r\n). Numbers are written with the invariant culture ('.' as decimal separator, no grouping,
-// round-trip precision, e.g. "12.5\t0.25\t-3"); a channel without a value in that call (or a null
-// value) leaves its field empty. Rows are gathered in memory and appended to the file once
-// LogBufferSize rows (at least one) are waiting, and on LogDeactivate. Reading such a row back
-// (split at the tabs, parse each field with the invariant culture) and passing the X and the Y
-// values to AddDataArray rebuilds the channels' points.
+// called with Append true (LogActivate(false) empties it first). A row is the X value and then the
+// Y values passed in that call (one per channel, in channel order), separated by one tab character
+// (\t) and ended by CR LF (\r\n). Numbers are written with the invariant culture ('.' as decimal
+// separator, no grouping, round-trip precision, an exponent for very small or large values: e.g.
+// "12.5\t0.25\t-3\t1E-07"); a null (or NaN) value leaves its field empty. Rows are gathered in
+// memory and appended to the file once LogBufferSize rows (at least one) are waiting, and on
+// LogDeactivate. Reading such a row back (split at the tabs, parse each field with
+// double.Parse(field, CultureInfo.InvariantCulture), an empty field as null) and passing the X and
+// the Y values (an object[]) to AddDataArray rebuilds the channels' points.
 //
 // Properties file (SavePropertiesToFile, LoadPropertiesFromFile): plain text, one section per
 // object ("[Plot]", then "[XAxis 0]", "[YAxis 0]", "[Channel 0]", "[DataCursor 0]", "[Label 0]",
