@@ -12,9 +12,9 @@ namespace telvarel.FlowLab
 {
     /// <summary>
     /// Start of the program. The order matters: the settings are loaded and the language is set
-    /// before any window is built, because every control reads its texts in its constructor; the
-    /// device is chosen before the main window runs, because the main window connects to
-    /// DeviceProxy.DeviceToConnect when it has loaded.
+    /// before any window but the splash is built, because every control reads its texts in its
+    /// constructor; the device is chosen before the main window runs, because the main window
+    /// connects to DeviceProxy.DeviceToConnect when it has loaded.
     /// </summary>
     static class Program
     {
@@ -34,16 +34,19 @@ namespace telvarel.FlowLab
 
             bool debugOutput = SetDebugOutput(args);
 
+            // The splash stays up while the settings load and the main window is built; the main
+            // window disposes it. It is the first control, so it also installs the UI thread's
+            // synchronization context, which the measurement value collection takes when the
+            // settings create it.
+            var splashscreen = new SplashscreenForm();
+            splashscreen.Show();
+            Application.DoEvents();
+
             // Loads the settings (or copies the shipped ini on a first start). Setting Language_ID
             // to its own value sets the culture and the measurement and unit captions; false
             // notifies no listener, since none exists yet.
             SettingsIfc deviceSettings = SettingsFactory.GetNamedSettings("DeviceSettings");
             deviceSettings.SetIntValue("Language_ID", deviceSettings.GetIntValue("Language_ID"), false);
-
-            // The splash stays up while the main window is built; the main window disposes it.
-            var splashscreen = new SplashscreenForm();
-            splashscreen.Show();
-            Application.DoEvents();
 
             ChooseDeviceToConnect();
 
