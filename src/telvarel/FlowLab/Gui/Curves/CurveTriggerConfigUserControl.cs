@@ -348,7 +348,6 @@ namespace telvarel.FlowLab.Gui.Curves
             this.NUD_Level.Name = "NUD_Level";
             this.NUD_Level.Size = new System.Drawing.Size(120, 21);
             this.NUD_Level.TabIndex = 3;
-            this.NUD_Level.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NUD_Level.ValueChanged += new System.EventHandler(this.NUD_Level_ValueChanged);
             // 
             // LB_Level_Unit
@@ -376,7 +375,6 @@ namespace telvarel.FlowLab.Gui.Curves
             this.NUD_Pretrigger.Name = "NUD_Pretrigger";
             this.NUD_Pretrigger.Size = new System.Drawing.Size(120, 21);
             this.NUD_Pretrigger.TabIndex = 6;
-            this.NUD_Pretrigger.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NUD_Pretrigger.ValueChanged += new System.EventHandler(this.NUD_Pretrigger_ValueChanged);
             // 
             // LB_Pretrigger_Unit
