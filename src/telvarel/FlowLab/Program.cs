@@ -34,19 +34,7 @@ namespace telvarel.FlowLab
 
             bool debugOutput = SetDebugOutput(args);
 
-            // The splash stays up while the settings load and the main window is built; the main
-            // window disposes it. It is the first control, so it also installs the UI thread's
-            // synchronization context, which the measurement value collection takes when the
-            // settings create it.
-            var splashscreen = new SplashscreenForm();
-            splashscreen.Show();
-            Application.DoEvents();
-
-            // Loads the settings (or copies the shipped ini on a first start). Setting Language_ID
-            // to its own value sets the culture and the measurement and unit captions; false
-            // notifies no listener, since none exists yet.
-            SettingsIfc deviceSettings = SettingsFactory.GetNamedSettings("DeviceSettings");
-            deviceSettings.SetIntValue("Language_ID", deviceSettings.GetIntValue("Language_ID"), false);
+            SplashscreenForm splashscreen = ShowSplashscreenAndSetLanguage();
 
             ChooseDeviceToConnect();
 
@@ -57,6 +45,25 @@ namespace telvarel.FlowLab
             {
                 DebugOutput.Close();
             }
+        }
+
+        /// <summary>
+        /// Shows the splash, then loads the settings (or copies the shipped ini on a first start)
+        /// and sets their language. The splash is the first control, so it also installs the UI
+        /// thread's synchronization context, which the measurement value collection takes when the
+        /// settings create it. It stays up while the main window is built, which disposes it.
+        /// </summary>
+        internal static SplashscreenForm ShowSplashscreenAndSetLanguage()
+        {
+            var splashscreen = new SplashscreenForm();
+            splashscreen.Show();
+            Application.DoEvents();
+
+            // Setting Language_ID to its own value sets the culture and the measurement and unit
+            // captions; false notifies no listener, since none exists yet.
+            SettingsIfc deviceSettings = SettingsFactory.GetNamedSettings("DeviceSettings");
+            deviceSettings.SetIntValue("Language_ID", deviceSettings.GetIntValue("Language_ID"), false);
+            return splashscreen;
         }
 
         /// <summary>
