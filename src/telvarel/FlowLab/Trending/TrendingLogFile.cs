@@ -71,6 +71,8 @@ namespace telvarel.FlowLab.Trending
             try
             {
                 lWriter = new StreamWriter(lTrending.LogFilename, false);
+                // The same line end as the rows of the chart's logger.
+                lWriter.NewLine = CRLF;
                 lWriter.WriteLine(GetSectionLine(LogFileSections.Information));
                 lWriter.WriteLine(KEY_TITLE + TAB_DELIMITER + lTrending.Title);
                 // A note of several lines gives one note entry per line.
@@ -187,14 +189,19 @@ namespace telvarel.FlowLab.Trending
                         break;
 
                     case LogFileSections.Data:
-                        // A row holds the time and one value per channel of the information
-                        // section.
+                        // A row, as the chart's logger writes it: the time and one value per
+                        // channel of the information section, in the invariant culture; an empty
+                        // value field is a gap in that channel's line.
                         lLineValid = lFields.Length == lChannelCount + 1;
                         double lTime = 0;
                         object[] lValues = new object[lChannelCount];
                         for (int j = 0; lLineValid && j < lFields.Length; j++)
                         {
                             double lValue;
+                            if (j > 0 && lFields[j].Length == 0)
+                            {
+                                continue;
+                            }
                             lLineValid = double.TryParse(lFields[j], NumberStyles.Float, CultureInfo.InvariantCulture, out lValue);
                             if (j == 0)
                             {
