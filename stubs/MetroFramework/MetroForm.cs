@@ -5,5 +5,7 @@ namespace MetroFramework.Forms
 {
     public class MetroForm : Form
     {
+        /// <summary>Styling only: whether the frameless Metro window shows its resize grip.</summary>
+        public bool Resizable { get; set; }
     }
 }

@@ -18,6 +18,7 @@ namespace FlowLab.Tests
     /// and opened again through TestHelper, the test password and unreadable files. The editor,
     /// the preview and the run are the program's singletons, hosted in a shown form.
     /// </summary>
+    [Collection("Settings")]
     public class TestSystemTests : IDisposable
     {
         private readonly Form m_form;
