@@ -107,9 +107,13 @@ namespace telvarel.FlowLab.Debug
             s_logFileWriter.Flush();
         }
 
+        /// <summary>
+        /// Messages of threads still running after this are dropped, as with no file open.
+        /// </summary>
         public static void Close()
         {
             s_logFileWriter.Close();
+            s_logFileWriter = null;
         }
 
         public static void WriteDebugMessage(string message, DebugLevel debugLevel)

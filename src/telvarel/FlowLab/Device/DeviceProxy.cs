@@ -381,13 +381,19 @@ namespace telvarel.FlowLab.Device
          if (m_activeAgent == m_pf300proAgend) NotifyLicenseNotActive(sender, e);
       }
 
+      /// <summary>
+      /// The program ends on either event, so the search stops: it would only connect the same
+      /// device again and raise the event once more, while its dialog is still open.
+      /// </summary>
       private void NotifySoftwareIncompatible(object sender, Version firmwareVersion)
       {
+         m_reconnectTimerIsRunning = false;
          if(SoftwareIncompatible != null) SoftwareIncompatible(sender, firmwareVersion);
       }
 
       private void NotifyLicenseNotActive(object sender, EventArgs e)
       {
+         m_reconnectTimerIsRunning = false;
          if(FlowLabLicenseNotActive != null) FlowLabLicenseNotActive(sender, e);
       }
 
