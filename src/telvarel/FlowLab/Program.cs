@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using telvarel.FlowLab.Debug;
@@ -122,7 +123,9 @@ namespace telvarel.FlowLab
         }
 
         /// <summary>
-        /// Shows an exception that nothing caught, with the method that threw it; if the viewer
+        /// Shows an exception that nothing caught, with the stack trace as its details: the module,
+        /// function, message and level that the program's own exceptions carry (their
+        /// ExceptionDetails), or else the method that threw it and its message. If the viewer
         /// itself fails, the message box of ErrorHandler shows the message.
         /// </summary>
         private static void ShowException(Exception exception)
@@ -134,6 +137,12 @@ namespace telvarel.FlowLab
                 var details = new ExceptionDetails(site != null ? site.DeclaringType.Name : exception.Source,
                                                    site != null ? site.Name + "()" : "",
                                                    exception.Message, exception.ToString(), ExceptionLevel.Error);
+                PropertyInfo carriedDetails = exception.GetType().GetProperty("ExceptionDetails", typeof(ExceptionDetails));
+                if (carriedDetails != null)
+                {
+                    var carried = (ExceptionDetails)carriedDetails.GetValue(exception, null);
+                    details = new ExceptionDetails(carried.Module, carried.Function, carried.Message, details.Details, carried.Level);
+                }
                 new ExceptionViewerForm(details).ShowDialog();
             }
             catch (Exception viewerException)

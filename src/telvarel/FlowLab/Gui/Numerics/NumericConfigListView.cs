@@ -208,6 +208,20 @@ namespace telvarel.FlowLab.Gui.Numerics
 
         #region --- Methods ---
 
+        /// <summary>
+        /// Mono lays the column headers out empty when their texts change while the list is hidden
+        /// (a language change in the options); laying the list out again when it shows restores them.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                BeginUpdate();
+                EndUpdate();
+            }
+        }
+
 		public void SettingChanged(object sender, string setting)
 		{
 			// Only language, agent and operation-mode changes affect captions or the offered
@@ -778,6 +792,10 @@ namespace telvarel.FlowLab.Gui.Numerics
                 m_cbNumericChannels.Location = new Point(xpos1, listViewItem.Bounds.Y);
                 LoadCombobox();
                 m_cbNumericChannels.Show();
+                // Mono stacks an editor shown over the list below the list's own item area; adding it again
+                // restacks the list's children, its own controls on top.
+                Controls.Remove(m_cbNumericChannels);
+                Controls.Add(m_cbNumericChannels);
                 m_cbNumericChannels.SelectAll();
                 m_cbNumericChannels.Focus(); 
             }
@@ -792,6 +810,10 @@ namespace telvarel.FlowLab.Gui.Numerics
                 m_tbEditText.Location = new Point(xpos1, m_listViewItemEdit.Bounds.Y);
                 m_tbEditText.Text = m_listViewItemEdit.SubItems[m_columnEdit].Text; 
                 m_tbEditText.Show();
+                // Mono stacks an editor shown over the list below the list's own item area; adding it again
+                // restacks the list's children, its own controls on top.
+                Controls.Remove(m_tbEditText);
+                Controls.Add(m_tbEditText);
                 m_tbEditText.Focus();
             }
             if (m_subItemSelected == COLUMN_COLOR)

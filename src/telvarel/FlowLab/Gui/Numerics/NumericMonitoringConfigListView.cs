@@ -774,6 +774,10 @@ namespace telvarel.FlowLab.Gui.Numerics
                 // that field decides which list is loaded.
                 loadCombobox();
                 CB_NumericChannels.Show();
+                // Mono stacks an editor shown over the list below the list's own item area; adding it again
+                // restacks the list's children, its own controls on top.
+                Controls.Remove(CB_NumericChannels);
+                Controls.Add(CB_NumericChannels);
                 CB_NumericChannels.SelectAll();
                 CB_NumericChannels.Focus();
             }
@@ -792,6 +796,10 @@ namespace telvarel.FlowLab.Gui.Numerics
                 TB_EditText.Text = m_listViewItemEdit.SubItems[m_columnEdit].Text;
 
                 TB_EditText.Show();
+                // Mono stacks an editor shown over the list below the list's own item area; adding it again
+                // restacks the list's children, its own controls on top.
+                Controls.Remove(TB_EditText);
+                Controls.Add(TB_EditText);
                 TB_EditText.Focus();
 
             }
@@ -854,6 +862,20 @@ namespace telvarel.FlowLab.Gui.Numerics
         #endregion Konstruktor
 
         #region Methods öffentlich
+
+        /// <summary>
+        /// Mono lays the column headers out empty when their texts change while the list is hidden
+        /// (a language change in the options); laying the list out again when it shows restores them.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                BeginUpdate();
+                EndUpdate();
+            }
+        }
 
         /// <summary>
         /// 	<para>

@@ -68,7 +68,6 @@ namespace telvarel.FlowLab.Gui.Options
             // CB_SETT_Language
             // 
             this.CB_SETT_Language.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CB_SETT_Language.ItemHeight = 13;
             this.CB_SETT_Language.Location = new System.Drawing.Point(264, 28);
             this.CB_SETT_Language.MaxDropDownItems = 20;
             this.CB_SETT_Language.Name = "CB_SETT_Language";

@@ -587,6 +587,10 @@ namespace telvarel.FlowLab.Gui.Trending {
                     CB_TrendingChannels.Location = new Point(xLast, m_ListViewItem.Bounds.Y);
                     loadCombobox();
                     CB_TrendingChannels.Show();
+                    // Mono stacks an editor shown over the list below the list's own item area; adding it again
+                    // restacks the list's children, its own controls on top.
+                    Controls.Remove(CB_TrendingChannels);
+                    Controls.Add(CB_TrendingChannels);
                     CB_TrendingChannels.SelectAll();
                     CB_TrendingChannels.Focus();
                 }
@@ -648,6 +652,18 @@ namespace telvarel.FlowLab.Gui.Trending {
         }
 
         #endregion
+
+        /// <summary>
+        /// Mono lays the column headers out empty when their texts change while the list is hidden
+        /// (a language change in the options); laying the list out again when it shows restores them.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e) {
+            base.OnVisibleChanged(e);
+            if (Visible) {
+                BeginUpdate();
+                EndUpdate();
+            }
+        }
 
         /// <summary>
         /// Called by the settings class if any setting was updated.
