@@ -427,9 +427,7 @@ namespace telvarel.FlowLab.Gui.Trending
                 updateStrings();
 
                 m_LogStartTime = "";
-                // Clearing the start time and file name makes the status bar show a fresh,
-                // unlogged chart.
-                m_LogFilename = "";
+                // Clearing the start time makes the status bar show a fresh, unlogged chart.
 
                 m_ConfigIsDifferent = false;
 
