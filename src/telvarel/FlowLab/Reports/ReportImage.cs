@@ -109,8 +109,12 @@ namespace telvarel.FlowLab.Reports
                 try
                 {
                     // Always written as BMP, whatever the picked file's format, so the stored name
-                    // keeps its .bmp extension.
-                    m_Image.Save(sourceFile, System.Drawing.Imaging.ImageFormat.Bmp);
+                    // keeps its .bmp extension. Written through a stream, whose path Mono maps
+                    // like every other file path; Image.Save(path) passes it to GDI+ unmapped.
+                    using (Stream stream = File.Create(sourceFile))
+                    {
+                        m_Image.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                    }
                 }
                 catch
                 {
