@@ -10,8 +10,9 @@ namespace telvarel.FlowLab.Gui.Reports
 {
     /// <summary>
     /// Modal preview of a report document: one page at a time, with page and zoom buttons, and
-    /// printing on the default printer. The pages are drawn by the document itself, because
-    /// Mono's PrintPreviewControl shows no page at all where no printer is installed.
+    /// printing on the default printer. Where a printer is installed the pages are shown by a
+    /// PrintPreviewControl; where none is, by the document's own page images, because Mono's
+    /// PrintPreviewControl then shows no page at all.
     /// </summary>
     public class ReportPreview : System.Windows.Forms.Form
     {
@@ -33,6 +34,7 @@ namespace telvarel.FlowLab.Gui.Reports
         private System.Windows.Forms.ToolStripButton m_BT_Next;
         private System.Windows.Forms.ToolStripComboBox m_CB_Zoom;
         private System.Windows.Forms.ToolStripButton m_BT_Close;
+        private System.Windows.Forms.PrintPreviewControl m_PP_Preview;
         private System.Windows.Forms.Panel m_PN_Page;
         private System.Windows.Forms.PictureBox m_PB_Page;
 
@@ -52,6 +54,12 @@ namespace telvarel.FlowLab.Gui.Reports
             // the Load handler.
             m_CB_Zoom.SelectedIndex = 2;
             m_Document = document;
+            if (document.PrinterSettings.IsValid)
+            {
+                m_PP_Preview.Document = document;
+            }
+            m_PP_Preview.Visible = m_PP_Preview.Document != null;
+            m_PN_Page.Visible = m_PP_Preview.Document == null;
             m_ResourceManager = LanguageResourceManager.GetInstance();
 
             Text = m_ResourceManager.GetString("Preview");
@@ -69,14 +77,23 @@ namespace telvarel.FlowLab.Gui.Reports
             int pageCount = m_Document.PageCount;
             m_PageIndex = Math.Max(0, Math.Min(m_PageIndex, pageCount - 1));
 
-            Image oldImage = m_PB_Page.Image;
-            m_PB_Page.Image = m_Document.GetPageImage(m_PageIndex, SCREEN_DPI * m_Zoom);
-            m_PB_Page.Size = m_PB_Page.Image.Size;
-            if (oldImage != null)
+            if (m_PP_Preview.Document != null)
             {
-                oldImage.Dispose();
+                // The control's zoom of 1 shows the page at about 96 pixels per inch.
+                m_PP_Preview.Zoom = m_Zoom;
+                m_PP_Preview.StartPage = m_PageIndex;
             }
-            PlacePage();
+            else
+            {
+                Image oldImage = m_PB_Page.Image;
+                m_PB_Page.Image = m_Document.GetPageImage(m_PageIndex, SCREEN_DPI * m_Zoom);
+                m_PB_Page.Size = m_PB_Page.Image.Size;
+                if (oldImage != null)
+                {
+                    oldImage.Dispose();
+                }
+                PlacePage();
+            }
 
             m_LB_Page.Text = m_ResourceManager.GetString("Page") + " " + (m_PageIndex + 1) + " "
                              + m_ResourceManager.GetString("Page_of") + " " + pageCount;
@@ -184,6 +201,7 @@ namespace telvarel.FlowLab.Gui.Reports
             this.m_BT_Next = new System.Windows.Forms.ToolStripButton();
             this.m_CB_Zoom = new System.Windows.Forms.ToolStripComboBox();
             this.m_BT_Close = new System.Windows.Forms.ToolStripButton();
+            this.m_PP_Preview = new System.Windows.Forms.PrintPreviewControl();
             this.m_PN_Page = new System.Windows.Forms.Panel();
             this.m_PB_Page = new System.Windows.Forms.PictureBox();
             this.m_TS_Toolbar.SuspendLayout();
@@ -241,6 +259,12 @@ namespace telvarel.FlowLab.Gui.Reports
             this.m_BT_Close.Name = "m_BT_Close";
             this.m_BT_Close.Click += new System.EventHandler(this.m_BT_Close_Click);
             // 
+            // m_PP_Preview
+            // 
+            this.m_PP_Preview.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.m_PP_Preview.Name = "m_PP_Preview";
+            this.m_PP_Preview.TabIndex = 2;
+            // 
             // m_PN_Page
             // 
             this.m_PN_Page.AutoScroll = true;
@@ -261,6 +285,7 @@ namespace telvarel.FlowLab.Gui.Reports
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 800);
+            this.Controls.Add(this.m_PP_Preview);
             this.Controls.Add(this.m_PN_Page);
             this.Controls.Add(this.m_TS_Toolbar);
             this.MinimizeBox = false;
