@@ -65,6 +65,11 @@ namespace C1.C1PrintDocument
 
         internal int DrawnPageNo { get { return m_DrawnPageNo; } }
 
+        /// <summary>
+        /// The lines of text drawn on the page drawn last, each with its place on the page.
+        /// </summary>
+        internal readonly List<KeyValuePair<string, RectangleF>> m_DrawnTexts = new List<KeyValuePair<string, RectangleF>>();
+
         public C1PrintDocument()
         {
             m_PageSettings = new DocumentPageSettings(PrinterSettings);
@@ -124,6 +129,16 @@ namespace C1.C1PrintDocument
                 }
                 return m_Pages.Count;
             }
+        }
+
+        /// <summary>
+        /// The lines of text drawn on the page drawn last (by GetPageImage or in printing), each
+        /// with its place in millimetres from the page's corner (an addition of this stand-in, for
+        /// the tests).
+        /// </summary>
+        public IList<KeyValuePair<string, RectangleF>> DrawnTexts
+        {
+            get { return m_DrawnTexts.AsReadOnly(); }
         }
 
         #endregion
@@ -288,6 +303,7 @@ namespace C1.C1PrintDocument
             g.ScaleTransform(unitsPerMm, unitsPerMm);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             m_DrawnPageNo = pageIndex + 1;
+            m_DrawnTexts.Clear();
 
             float width = BodyAreaSize.Width;
             float bodyTop = m_PageSettings.TopMm + m_PageHeader.HeightMm;
