@@ -32,7 +32,7 @@ namespace FlowLab.Tests
             m_form.Controls.Add(m_editor);
             m_form.Controls.Add(TestExecuteUserControl.GetInstance());
             m_form.Show();
-            m_file = Path.Combine(Path.GetTempPath(), "TestSystemTests" + TestHelper.TEST_EXTENTION);
+            m_file = Path.Combine(Path.GetTempPath(), "TestSystemTests." + System.Diagnostics.Process.GetCurrentProcess().Id + TestHelper.TEST_EXTENTION);
             NewTest();
         }
 
@@ -338,10 +338,11 @@ namespace FlowLab.Tests
             timer.Tick += (sender, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Modal && !shown.Contains(form));
-                if (dialog != null)
+                // Answered again on each tick while it stays open: Mono drops an answer given
+                // before the dialog's loop has started.
+                if (dialog != null && (answered == null || answered == dialog.GetType().Name))
                 {
                     answered = dialog.GetType().Name;
-                    timer.Stop();
                     dialog.DialogResult = answer;
                 }
             };
