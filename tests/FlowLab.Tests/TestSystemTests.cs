@@ -46,6 +46,8 @@ namespace FlowLab.Tests
         [Fact]
         public void NewTestStartsWithTheTemplate()
         {
+            Enter(((TestTextBoxUserControl)Steps(EditorPanel())[3]).TextBox, "ACME");
+            Assert.Equal("MessageBoxForm", NewTest());
             List<TestComponentUserControl> steps = Steps(EditorPanel());
 
             Assert.Equal(23, steps.Count);
@@ -54,6 +56,7 @@ namespace FlowLab.Tests
             Assert.True(name.TestComponentManager.GetTestLocked());
             Assert.True(Assert.IsType<TestConfigUserControl>(steps[1]).TestComponentManager.GetTestLocked());
             Assert.Equal(Text("Customer"), Assert.IsType<TestTextBoxUserControl>(steps[3]).LabelBox.Text);
+            Assert.Equal(Text("Enter result"), ((TestTextBoxUserControl)steps[3]).TextBox.Text);
             Assert.False(steps[3].TestComponentManager.GetTestLocked());
         }
 
@@ -117,19 +120,29 @@ namespace FlowLab.Tests
         [Fact]
         public void SavedTestOpensAgainWithTheSameStepsAndTexts()
         {
+            foreach (MenuItem item in ((ContextMenu)Field(m_editor, "m_menu")).MenuItems)
+            {
+                Answering(DialogResult.OK, () => item.PerformClick());
+            }
             List<TestComponentUserControl> saved = Steps(EditorPanel());
             TestTextBoxUserControl customer = (TestTextBoxUserControl)saved[3];
             Enter(customer.TextBox, "ACME\\Berlin");
             TestRemarksUserControl remarks = saved.OfType<TestRemarksUserControl>().First();
             Enter(remarks.TextBox, "first line\r\nsecond line");
+            saved.OfType<TestImageHolderUserControl>().Single().Image = new System.Drawing.Bitmap(40, 30);
             string[] before = Describe(saved);
 
             Assert.True(TestHelper.getInstance().saveTestToPath(EditorPanel(), TestMode.Test, m_file));
             NewTest();
             OpenInEditor(m_file);
 
-            Assert.Equal(before, Describe(Steps(EditorPanel())));
-            Assert.True(Steps(EditorPanel())[0].TestComponentManager.GetTestLocked());
+            List<TestComponentUserControl> opened = Steps(EditorPanel());
+            Assert.Equal(before, Describe(opened));
+            Assert.True(opened[0].TestComponentManager.GetTestLocked());
+            RichTextBox name = ((TestTextBlockUserControl)opened[0]).RTFEditor.RichTextBox;
+            name.Select(0, 1);
+            Assert.True(name.SelectionFont.Bold);
+            Assert.Equal(new System.Drawing.Size(40, 30), opened.OfType<TestImageHolderUserControl>().Single().Image.Size);
         }
 
         [Fact]
@@ -173,10 +186,22 @@ namespace FlowLab.Tests
         {
             TestCheckBoxTextBoxUserControl check = new TestCheckBoxTextBoxUserControl(TestMode.Test);
             check.RTFEditor.DocumentText = "Alarm sounds";
-            EditorPanel().Controls.Add(check);
+            TestMeasurementObserveUserControl observe = new TestMeasurementObserveUserControl(TestMode.Test, true);
+            TestSingleMeasurementUserControl row = observe.MeasurementControls[0];
+            row.UpdateMeasurements(row.MeasurementValueId, row.Unit, "10", "20");
+            row.HasMeasurement = false;
+            TestMeasurementValueUserControl value = new TestMeasurementValueUserControl(TestMode.Test);
+            value.UpdateMeasurement(row.MeasurementValueId, row.Unit, "0", "100");
+            TestElectricalSafetyUserControl safety = new TestElectricalSafetyUserControl(TestMode.Test);
+            safety.LimitLow.Text = "1";
+            safety.LimitHigh.Text = "3";
+            TestDeviceSettingsUserControl device = new TestDeviceSettingsUserControl(TestMode.Test);
+            device.GasType = 8;
+            device.GasTypeEnabled = true;
+            EditorPanel().Controls.AddRange(new Control[] { check, observe, value, safety, device });
             TestHelper.getInstance().saveTestToPath(EditorPanel(), TestMode.Test, m_file);
 
-            // Opening the test in the run tab.
+            // Opening the test in the run tab and filling in the results.
             TestExecuteUserControl run = TestExecuteUserControl.GetInstance();
             Extract(m_file, TestHelper.getInstance().TestDir);
             Invoke(run, "readTestSetting", TestMode.Preview);
@@ -184,10 +209,12 @@ namespace FlowLab.Tests
             TestTextBoxUserControl customer = (TestTextBoxUserControl)steps[3];
             Assert.Equal(Text("Enter result"), customer.TextBox.Text);
             Enter(customer.TextBox, "42");
-            TestCheckBoxTextBoxUserControl passed = steps.OfType<TestCheckBoxTextBoxUserControl>().Single();
-            passed.ResultPass.Checked = true;
+            steps.OfType<TestCheckBoxTextBoxUserControl>().Single().ResultPass.Checked = true;
+            steps.OfType<TestMeasurementObserveUserControl>().Single().MeasurementControls[0].ObservedValue.Text = "15";
+            steps.OfType<TestMeasurementValueUserControl>().Single().MeasurementControl.MeasurementValue.Text = "50";
+            steps.OfType<TestElectricalSafetyUserControl>().Single().Observed.Text = "2.5";
 
-            string runFile = Path.ChangeExtension(m_file, TestHelper.RUN_EXTENTION);
+            string runFile = Path.ChangeExtension(m_file, ".tsr");
             try
             {
                 Assert.True(TestHelper.getInstance().saveTestToPath(run.TestPanel, TestMode.Run, runFile));
@@ -201,6 +228,19 @@ namespace FlowLab.Tests
                 Assert.Equal("42", result.Text);
                 Assert.False(result.TextIsHint);
                 Assert.True(steps.OfType<TestCheckBoxTextBoxUserControl>().Single().ResultPass.Checked);
+                TestSingleMeasurementUserControl observed = steps.OfType<TestMeasurementObserveUserControl>().Single().MeasurementControls[0];
+                Assert.Equal(new[] { "10", "20", "15" }, new[] { observed.GetLimitLow(), observed.GetLimitHigh(), observed.GetObservedValue() });
+                Assert.True(observed.ResultPass);
+                TestSingleMeasurementUserControl measured = steps.OfType<TestMeasurementValueUserControl>().Single().MeasurementControl;
+                Assert.Equal(new[] { "0", "100", "50" }, new[] { measured.GetLimitLow(), measured.GetLimitHigh(), measured.GetMesaurementValue() });
+                Assert.True(measured.HasMeasurement);
+                Assert.False(measured.HasObserved);
+                TestElectricalSafetyUserControl safetyResult = steps.OfType<TestElectricalSafetyUserControl>().Single();
+                Assert.Equal("2.5", safetyResult.Observed.Text);
+                Assert.True(safetyResult.ResultPass);
+                TestDeviceSettingsUserControl deviceResult = steps.OfType<TestDeviceSettingsUserControl>().Single();
+                Assert.Equal(8, deviceResult.GasType);
+                Assert.True(deviceResult.GasTypeEnabled);
             }
             finally
             {
@@ -239,12 +279,12 @@ namespace FlowLab.Tests
         }
 
         /// <summary>
-        /// The editor's New, answering No to saving the test shown.
+        /// The editor's New, answering No to saving the test shown; returns the dialog's type name.
         /// </summary>
-        private void NewTest()
+        private string NewTest()
         {
             Button newTest = (Button)m_editor.Controls.Find("newTestButton", true).Single();
-            Answering(DialogResult.No, () => newTest.PerformClick());
+            return Answering(DialogResult.No, () => newTest.PerformClick());
         }
 
         /// <summary>
@@ -286,11 +326,11 @@ namespace FlowLab.Tests
                 string text = step.GetType().Name;
                 if (step is TestTextFieldUserControlIfc)
                 {
-                    text += "|" + ((TestTextFieldUserControlIfc)step).LabelBox.Text + "|" + ((TestTextFieldUserControlIfc)step).TextBox.Text;
+                    text += "|" + Describe(((TestTextFieldUserControlIfc)step).LabelBox) + "|" + Describe(((TestTextFieldUserControlIfc)step).TextBox);
                 }
                 if (step is TestTitleUserControl)
                 {
-                    text += "|" + ((TestTitleUserControl)step).TextBox.Text;
+                    text += "|" + Describe(((TestTitleUserControl)step).TextBox);
                 }
                 if (step is TestRTFEditorIfc)
                 {
@@ -298,6 +338,15 @@ namespace FlowLab.Tests
                 }
                 return text;
             }).ToArray();
+        }
+
+        /// <summary>
+        /// The text, marked where the box shows it as its hint.
+        /// </summary>
+        private static string Describe(TextBox textBox)
+        {
+            CustomTextBox customTextBox = textBox as CustomTextBox;
+            return customTextBox != null && customTextBox.HintEnabled && customTextBox.TextIsHint ? "(" + textBox.Text + ")" : textBox.Text;
         }
 
         /// <summary>

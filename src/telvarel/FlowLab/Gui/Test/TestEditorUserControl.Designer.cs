@@ -986,8 +986,6 @@ namespace telvarel.FlowLab.Gui.Test
         #region load / clear / configure / save / apply test
         private void newTestButton_Click(object sender, EventArgs e)
         {
-            disableButtons();
-
             //ask if we need to save
             bool needLoad = false;
             if (saveTestButton.Enabled)
@@ -1014,6 +1012,8 @@ namespace telvarel.FlowLab.Gui.Test
             {
                 needLoad = true;
             }
+
+            disableButtons();
 
             if (needLoad)
             {

@@ -40,7 +40,7 @@ namespace telvarel.FlowLab.Gui.Test
         /// <summary>
         /// Version 1 files have no password line.
         /// </summary>
-        public const int VERSION = 2;
+        private const int VERSION = 2;
 
         /// <summary>
         /// Pixels between two steps on a test panel.
@@ -48,9 +48,9 @@ namespace telvarel.FlowLab.Gui.Test
         public const int GAP = 5;
 
         public const string TEST_EXTENTION = ".tst";
-        public const string RUN_EXTENTION = ".tsr";
+        private const string RUN_EXTENTION = ".tsr";
         public const string OPEN_TEST_FILTER = "(*" + TEST_EXTENTION + ")|*" + TEST_EXTENTION;
-        public const string OPEN_RUN_FILTER = "(*" + RUN_EXTENTION + ")|*" + RUN_EXTENTION;
+        private const string OPEN_RUN_FILTER = "(*" + RUN_EXTENTION + ")|*" + RUN_EXTENTION;
         public const string OPEN_TEST_RUN_FILTER = "(*" + TEST_EXTENTION + ";*" + RUN_EXTENTION + ")|*" + TEST_EXTENTION + ";*" + RUN_EXTENTION;
 
         private const string SETTINGS_FILE = "Test.txt";
@@ -80,13 +80,13 @@ namespace telvarel.FlowLab.Gui.Test
         }
 
         /// <summary>
-        /// The test being edited and the run being done are unpacked into a folder each.
+        /// The test being edited and the run being done are unpacked into a folder each, in the
+        /// program's data folder.
         /// </summary>
         private TestHelper()
         {
-            string baseDir = Path.Combine(Path.GetTempPath(), "FlowLab");
-            m_testDir = Path.Combine(baseDir, "Test");
-            m_runDir = Path.Combine(baseDir, "Run");
+            m_testDir = SettingsAbs.COMMON_APPDATA_PATH + "Test";
+            m_runDir = SettingsAbs.COMMON_APPDATA_PATH + "Run";
             Directory.CreateDirectory(m_testDir);
             Directory.CreateDirectory(m_runDir);
             CurrentVersion = VERSION;
@@ -461,8 +461,8 @@ namespace telvarel.FlowLab.Gui.Test
         {
             TestTextBoxUserControl control = new TestTextBoxUserControl(testMode, false);
             readState(fileHelper, control);
-            readCustomText(fileHelper, control.LabelBox);
-            readCustomText(fileHelper, control.TextBox);
+            readCustomText(fileHelper, control.LabelBox, testMode);
+            readCustomText(fileHelper, control.TextBox, testMode);
             return control;
         }
 
@@ -470,8 +470,8 @@ namespace telvarel.FlowLab.Gui.Test
         {
             TestRemarksUserControl control = new TestRemarksUserControl(testMode, false);
             readState(fileHelper, control);
-            readCustomText(fileHelper, control.LabelBox);
-            readCustomText(fileHelper, control.TextBox);
+            readCustomText(fileHelper, control.LabelBox, testMode);
+            readCustomText(fileHelper, control.TextBox, testMode);
             return control;
         }
 
@@ -487,7 +487,7 @@ namespace telvarel.FlowLab.Gui.Test
         {
             TestTitleUserControl control = new TestTitleUserControl(testMode, false);
             readState(fileHelper, control);
-            readCustomText(fileHelper, control.TextBox);
+            readCustomText(fileHelper, control.TextBox, testMode);
             return control;
         }
 
@@ -528,6 +528,8 @@ namespace telvarel.FlowLab.Gui.Test
             string limitLow = readText(fileHelper);
             string limitHigh = readText(fileHelper);
             control.UpdateMeasurement(valueId, unit, limitLow, limitHigh);
+            control.MeasurementControl.HasMeasurement = readBool(fileHelper);
+            control.MeasurementControl.HasObserved = readBool(fileHelper);
             readMeasurementResults(fileHelper, control.MeasurementControl);
             return control;
         }
@@ -650,15 +652,17 @@ namespace telvarel.FlowLab.Gui.Test
         }
 
         /// <summary>
-        /// A text saved as hint becomes the hint again where the box shows one.
+        /// A text saved as hint becomes the hint again where the box shows one, and always in the
+        /// editor, where it was one when saved.
         /// </summary>
-        private static void readCustomText(FileHelper fileHelper, TextBox textBox)
+        private static void readCustomText(FileHelper fileHelper, TextBox textBox, TestMode testMode)
         {
             string text = readText(fileHelper);
             bool isHint = readBool(fileHelper);
             CustomTextBox customTextBox = textBox as CustomTextBox;
-            if (isHint && customTextBox != null && customTextBox.HintEnabled)
+            if (isHint && customTextBox != null && (customTextBox.HintEnabled || testMode == TestMode.Test))
             {
+                customTextBox.HintEnabled = true;
                 customTextBox.HintText = text;
                 return;
             }
@@ -698,6 +702,9 @@ namespace telvarel.FlowLab.Gui.Test
             string path = getSiblingPath(filename, fileHelper.ReadLine());
             if (path != null)
             {
+                // Mono's box keeps the character formatting of a text only if its handle exists
+                // when the text is set; reading Handle creates it.
+                IntPtr handle = richTextBox.Handle;
                 // The paragraph mark that ends the text is dropped: the box adds the end of the
                 // text itself, and some boxes would read it as one more empty line on every load.
                 richTextBox.Rtf = Regex.Replace(File.ReadAllText(path), @"\\par(\s*\}\s*)$", "$1");
