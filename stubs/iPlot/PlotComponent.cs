@@ -80,6 +80,7 @@ namespace iPlotLibrary.StandIn
         private bool m_Updating;
         private bool m_LayoutDisabled;
         private bool m_RepaintPending;
+        private string m_DrawnProperties;
         private bool m_Paused;
         private Size m_Size = new Size(280, 152);
 
@@ -573,12 +574,16 @@ namespace iPlotLibrary.StandIn
         }
 
         /// <summary>
-        /// Ends BeginUpdate and draws what changed meanwhile.
+        /// Ends BeginUpdate and draws what changed meanwhile: new data, and the properties of the
+        /// chart and its objects, which the program sets without a call that tells the chart.
         /// </summary>
         public void EndUpdate()
         {
             m_Updating = false;
-            if (m_RepaintPending && !m_LayoutDisabled)
+            string properties = PropertiesText();
+            bool propertiesChanged = properties != m_DrawnProperties;
+            m_DrawnProperties = properties;
+            if ((m_RepaintPending || propertiesChanged) && !m_LayoutDisabled)
             {
                 RepaintAll();
             }
@@ -772,6 +777,14 @@ namespace iPlotLibrary.StandIn
         /// </summary>
         public void SavePropertiesToFile(string FileName)
         {
+            File.WriteAllText(FileName, PropertiesText());
+        }
+
+        /// <summary>
+        /// The text of a properties file of the chart as it is now.
+        /// </summary>
+        private string PropertiesText()
+        {
             StringBuilder text = new StringBuilder();
             WriteSection(text, "Plot", this);
             foreach (KeyValuePair<string, IList> list in PropertyLists())
@@ -781,7 +794,7 @@ namespace iPlotLibrary.StandIn
                     WriteSection(text, list.Key + " " + i, list.Value[i]);
                 }
             }
-            File.WriteAllText(FileName, text.ToString());
+            return text.ToString();
         }
 
         /// <summary>
