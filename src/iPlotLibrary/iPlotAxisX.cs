@@ -22,6 +22,7 @@ namespace iPlotLibrary
         double StartPercent { get; set; }
         double StopPercent { get; set; }
         bool Enabled { get; set; }
+        bool Visible { get; set; }
         bool GridLinesVisible { get; set; }
         bool PopupEnabled { get; set; }
         bool RestoreValuesOnResume { get; set; }

@@ -591,6 +591,9 @@ namespace telvarel.FlowLab.Gui.Curves
 
             // Grid Einstellungen an der X-Achse beim Yt
             m_PanelYt.get_DataView(0).GridXAxisName = m_PanelYt.get_XAxis(1).Name;
+            // The time axis that the channels are drawn on is not shown (a designer setting of
+            // the chart, whose saved state does not come with the program).
+            m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).Visible = false;
 
             // Channels und die y-Achsen
             m_channelXYCURVE1 = m_PanelXY.get_Channel(CURVE1);
