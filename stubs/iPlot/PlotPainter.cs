@@ -205,7 +205,7 @@ namespace iPlotLibrary.StandIn
         /// <summary>
         /// The room an axis takes beside (Y) or below (X) the data view.
         /// </summary>
-        private static int AxisDepth(Graphics g, PlotAxis axis)
+        private int AxisDepth(Graphics g, PlotAxis axis)
         {
             using (Font labels = PlotFont.ToFont(axis.LabelsFont))
             using (Font title = PlotFont.ToFont(axis.TitleFont))
@@ -215,7 +215,8 @@ namespace iPlotLibrary.StandIn
                 {
                     return TICK + labels.Height + titleDepth + 2;
                 }
-                string widest = FormatLabel(axis, -Math.Max(Math.Abs(axis.Min), Math.Abs(axis.Max)));
+                int pixels = (int)(m_Size.Height * (axis.StopPercent - axis.StartPercent) / 100.0);
+                string widest = FormatLabel(axis, -Math.Max(Math.Abs(axis.Min), Math.Abs(axis.Max)), pixels);
                 return TICK + (int)g.MeasureString(widest, labels).Width + titleDepth + 4;
             }
         }
@@ -381,7 +382,7 @@ namespace iPlotLibrary.StandIn
                     {
                         int x = XPixel(axis, tick);
                         g.DrawLine(pen, x, bounds.Top, x, bounds.Top + TICK);
-                        string text = FormatLabel(axis, tick);
+                        string text = FormatLabel(axis, tick, bounds.Width);
                         float width = g.MeasureString(text, labels).Width;
                         g.DrawString(text, labels, labelBrush, x - width / 2, bounds.Top + TICK);
                     }
@@ -399,7 +400,7 @@ namespace iPlotLibrary.StandIn
                 {
                     int y = YPixel(axis, bounds, tick);
                     g.DrawLine(pen, edge, y, edge + outward * TICK, y);
-                    string text = FormatLabel(axis, tick);
+                    string text = FormatLabel(axis, tick, bounds.Height);
                     SizeF size = g.MeasureString(text, labels);
                     float x = left ? edge - TICK - size.Width : edge + TICK;
                     g.DrawString(text, labels, labelBrush, x, y - size.Height / 2);
@@ -571,14 +572,11 @@ namespace iPlotLibrary.StandIn
         private static List<double> Ticks(PlotAxis axis, int pixels)
         {
             List<double> ticks = new List<double>();
-            double min = axis.Min, span = axis.Span;
-            if (span <= 0 || pixels <= 0 || double.IsNaN(span) || double.IsInfinity(span))
+            double min = axis.Min, span = axis.Span, step = TickStep(axis, pixels);
+            if (step <= 0)
             {
                 return ticks;
             }
-            double rough = span / Math.Max(1, pixels / 50);
-            double power = Math.Pow(10, Math.Floor(Math.Log10(rough)));
-            double step = rough / power < 1.5 ? power : rough / power < 3.5 ? 2 * power : rough / power < 7.5 ? 5 * power : 10 * power;
             for (double tick = Math.Ceiling(min / step) * step; tick <= min + span + step / 1000; tick += step)
             {
                 ticks.Add(Math.Abs(tick) < step / 1000 ? 0 : tick);
@@ -586,9 +584,30 @@ namespace iPlotLibrary.StandIn
             return ticks;
         }
 
-        private static string FormatLabel(PlotAxis axis, double value)
+        /// <summary>
+        /// The distance between the ticks of an axis drawn along so many pixels (0: no ticks).
+        /// </summary>
+        private static double TickStep(PlotAxis axis, int pixels)
         {
-            return value.ToString("F" + Math.Max(0, Math.Min(10, axis.LabelsPrecision)));
+            double span = axis.Span;
+            if (span <= 0 || pixels <= 0 || double.IsNaN(span) || double.IsInfinity(span))
+            {
+                return 0;
+            }
+            double rough = span / Math.Max(1, pixels / 50);
+            double power = Math.Pow(10, Math.Floor(Math.Log10(rough)));
+            return rough / power < 1.5 ? power : rough / power < 3.5 ? 2 * power : rough / power < 7.5 ? 5 * power : 10 * power;
+        }
+
+        /// <summary>
+        /// A label of an axis drawn along so many pixels: with LabelsPrecision decimals, or with
+        /// as many more as its ticks need to differ.
+        /// </summary>
+        private static string FormatLabel(PlotAxis axis, double value, int pixels)
+        {
+            double step = TickStep(axis, pixels);
+            int decimals = step > 0 && step < 1 ? (int)Math.Ceiling(-Math.Log10(step) - 1e-9) : 0;
+            return value.ToString("F" + Math.Max(0, Math.Min(10, Math.Max(axis.LabelsPrecision, decimals))));
         }
 
         private int XPixel(PlotAxis axis, double value)
