@@ -431,6 +431,7 @@ namespace iPlotLibrary.StandIn
             {
                 return;
             }
+            List<RectangleF> hints = new List<RectangleF>();
             using (Font font = PlotFont.ToFont(HintsFont))
             {
                 for (int index = 0; index < m_DataCursors.Count; index++)
@@ -460,6 +461,12 @@ namespace iPlotLibrary.StandIn
                     }
                     SizeF size = g.MeasureString(text, font);
                     RectangleF box = new RectangleF(Math.Min(hint.X + 4, m_DataView.Right - size.Width - 2), hint.Y, size.Width + 2, size.Height);
+                    // A hint goes below those of the cursors before it that it would cover.
+                    while (hints.Exists(other => other.IntersectsWith(box)))
+                    {
+                        box.Y += size.Height;
+                    }
+                    hints.Add(box);
                     g.FillRectangle(Brushes.LightYellow, box);
                     g.DrawRectangle(Pens.Black, box.X, box.Y, box.Width, box.Height);
                     g.DrawString(text, font, Brushes.Black, box.X + 1, box.Y);
