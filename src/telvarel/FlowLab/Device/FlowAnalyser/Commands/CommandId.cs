@@ -24,7 +24,6 @@ namespace telvarel.FlowLab.Device.FlowAnalyser.Commands
     {
         NoError = FlowAnalyserProtocol.CMD_ERROR_NO,
         IncompatibleSoftware = FlowAnalyserProtocol.CMD_ERROR_INCOMPATIBLE_SOFTWARE,
-        LicenseNotActive = FlowAnalyserProtocol.CMD_ERROR_PCSW_LOCKED,
-        NoResponse = FlowAnalyserProtocol.CMD_ERROR_NO_RESPONSE
+        LicenseNotActive = FlowAnalyserProtocol.CMD_ERROR_PCSW_LOCKED
     }
 }
