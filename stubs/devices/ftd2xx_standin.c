@@ -103,8 +103,7 @@ unsigned int FT_ListDevices(void *arg1, void *arg2, unsigned int flags)
 
 unsigned int FT_OpenEx(const char *arg, unsigned int flags, unsigned int *handle)
 {
-    if (!((flags == FT_OPEN_BY_SERIAL_NUMBER && strcmp(arg, SERIAL) == 0) ||
-          (flags == FT_OPEN_BY_DESCRIPTION && strcmp(arg, DESCRIPTION) == 0)))
+    if (flags != FT_OPEN_BY_SERIAL_NUMBER || strcmp(arg, SERIAL) != 0)
         return FT_DEVICE_NOT_FOUND;
     pthread_mutex_lock(&s_lock);
     s_open = 1;
