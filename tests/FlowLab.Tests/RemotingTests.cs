@@ -38,7 +38,7 @@ namespace FlowLab.Tests
             crc.SendData(payload);
 
             byte[] sent = Assert.Single(wire.Frames);
-            Assert.Equal(new byte[] { 0x00, 0x00, 0x27, 0x10, 0x5C, 0x5C, 0x5C, 0x7E, 0x41 }, sent.AsSpanStart(9));
+            Assert.Equal(new byte[] { 0x00, 0x00, 0x27, 0x10, 0x5C, 0x5C, 0x5C, 0x7E, 0x41 }, sent.Part(0, 9));
             Assert.Equal(0x7E, sent[sent.Length - 1]);
 
             // arrives in two chunks, as a serial port delivers it
@@ -106,11 +106,6 @@ namespace FlowLab.Tests
             byte[] part = new byte[length];
             System.Array.Copy(data, start, part, 0, length);
             return part;
-        }
-
-        public static byte[] AsSpanStart(this byte[] data, int length)
-        {
-            return data.Part(0, length);
         }
     }
 }
