@@ -61,11 +61,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             }
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         public RTFEditor RTFEditor
         {
             get { return rtfEditor1; }

@@ -57,11 +57,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             }
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         /// <summary>
         /// The snapshot, null until one was taken.
         /// </summary>

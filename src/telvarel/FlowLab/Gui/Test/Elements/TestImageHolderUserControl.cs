@@ -52,11 +52,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             return ctrl;
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         /// <summary>
         /// The picture, null until one was chosen. Setting it sizes the control to it.
         /// </summary>

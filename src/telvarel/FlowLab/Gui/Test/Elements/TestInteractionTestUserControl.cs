@@ -64,11 +64,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             }
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         public RichTextBox ActionTextBox
         {
             get { return actionTextBox; }

@@ -113,11 +113,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             return ctrl;
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         public RTFEditor RTFEditor
         {
             get { return rtfEditor1; }

@@ -33,11 +33,6 @@ namespace telvarel.FlowLab.Gui.Test.Elements
             return new TestPageBreakUserControl(TestMode.Test);
         }
 
-        public MetroFramework.Controls.MetroButton RemoveButton
-        {
-            get { return editButton; }
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
