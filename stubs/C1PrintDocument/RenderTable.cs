@@ -282,7 +282,7 @@ namespace C1.C1PrintDocument
         public double Height
         {
             get { return m_HeightMm ?? 0; }
-            set { m_HeightMm = (float)m_HeightUnit.ToMm(value); }
+            set { m_HeightMm = (float)value; }
         }
     }
 
@@ -372,7 +372,7 @@ namespace C1.C1PrintDocument
         public double Height
         {
             get { return m_HeightMm ?? m_Table.MeasureCell(this); }
-            set { m_HeightMm = (float)m_HeightUnit.ToMm(value); }
+            set { m_HeightMm = (float)value; }
         }
 
         /// <summary>

@@ -85,26 +85,17 @@ namespace C1.C1PrintDocument
         }
 
         /// <summary>
-        /// A length in this unit, in millimetres. Both unit types are millimetres.
-        /// </summary>
-        internal double ToMm(double value)
-        {
-            return value;
-        }
-
-        /// <summary>
-        /// Reads a length such as "5mm", "0.5in", "1cm" or "10pt" in millimetres; a bare number is
-        /// taken as millimetres.
+        /// Reads a length in millimetres ("5mm", as the callers write them); a bare number is
+        /// taken as millimetres too.
         /// </summary>
         internal static float ParseMm(string text)
         {
             string s = text.Trim().ToLowerInvariant();
-            double factor = 1;
-            if (s.EndsWith("mm")) { s = s.Substring(0, s.Length - 2); }
-            else if (s.EndsWith("cm")) { s = s.Substring(0, s.Length - 2); factor = 10; }
-            else if (s.EndsWith("in")) { s = s.Substring(0, s.Length - 2); factor = 25.4; }
-            else if (s.EndsWith("pt")) { s = s.Substring(0, s.Length - 2); factor = 25.4 / 72; }
-            return (float)(double.Parse(s.Trim(), CultureInfo.InvariantCulture) * factor);
+            if (s.EndsWith("mm"))
+            {
+                s = s.Substring(0, s.Length - 2);
+            }
+            return float.Parse(s.Trim(), CultureInfo.InvariantCulture);
         }
     }
 
@@ -135,12 +126,10 @@ namespace C1.C1PrintDocument
 
         public double Left { get { return m_Sides[0] ?? 0; } set { m_Sides[0] = value; } }
         public double Top { get { return m_Sides[1] ?? 0; } set { m_Sides[1] = value; } }
-        public double Right { get { return m_Sides[2] ?? 0; } set { m_Sides[2] = value; } }
         public double Bottom { get { return m_Sides[3] ?? 0; } set { m_Sides[3] = value; } }
 
         public Unit LeftUnit { get { return m_Units[0]; } }
         public Unit TopUnit { get { return m_Units[1]; } }
-        public Unit RightUnit { get { return m_Units[2]; } }
         public Unit BottomUnit { get { return m_Units[3]; } }
 
         /// <summary>
@@ -148,7 +137,7 @@ namespace C1.C1PrintDocument
         /// </summary>
         internal double? SideMm(int side)
         {
-            return m_Sides[side].HasValue ? m_Units[side].ToMm(m_Sides[side].Value) : (double?)null;
+            return m_Sides[side];
         }
     }
 
@@ -362,7 +351,7 @@ namespace C1.C1PrintDocument
             set { m_Height = value; }
         }
 
-        internal float HeightMm { get { return (float)m_HeightUnit.ToMm(m_Height); } }
+        internal float HeightMm { get { return (float)m_Height; } }
     }
 
     /// <summary>
