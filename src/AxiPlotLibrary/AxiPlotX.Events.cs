@@ -3,9 +3,9 @@ using System;
 namespace AxiPlotLibrary
 {
     // The AxiPlotX handler delegates and argument classes that the other files of this folder
-    // name and none declares. Each argument class holds the event's arguments as public fields,
-    // named and typed like those of its twin of the XY family, of the control's event interface,
-    // or of its siblings (the mouse and key events like the scope's).
+    // name and none declares. An argument class holds only what is used of it: the fields the
+    // program's handlers read, and a constructor with the event's arguments where the wrapper's
+    // join (AxiPlotX.Join.cs) raises the event.
 
     #region Delegates for the XPlot control
 
@@ -172,22 +172,10 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnAnnotationCoordinatesChangeEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnAnnotationCoordinatesChangeEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnBeforeZoomBoxEvent
@@ -196,94 +184,38 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnClickAnnotationEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickAnnotationEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickChannelEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickChannelEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickDataCursorEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickDataCursorEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickDataPointEvent
     {
-        public int channelIndex;
-        public int dataIndex;
-
-        public IiPlotXEvents_OnClickDataPointEvent(int channelIndex, int dataIndex)
-        {
-            this.channelIndex = channelIndex;
-            this.dataIndex = dataIndex;
-        }
     }
 
     public class IiPlotXEvents_OnClickDataViewEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickDataViewEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickLegendEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickLegendEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickLimitEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickLimitEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickXAxisEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickXAxisEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnClickYAxisEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnClickYAxisEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDataCursorChangeEvent
@@ -310,134 +242,54 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnDblClickChannelEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickChannelEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickDataCursorEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickDataCursorEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickDataPointEvent
     {
-        public int channelIndex;
-        public int dataIndex;
-
-        public IiPlotXEvents_OnDblClickDataPointEvent(int channelIndex, int dataIndex)
-        {
-            this.channelIndex = channelIndex;
-            this.dataIndex = dataIndex;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickDataViewEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickDataViewEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickLegendEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickLegendEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickLimitEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickLimitEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickXAxisEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickXAxisEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnDblClickYAxisEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnDblClickYAxisEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusAnnotationEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnGotFocusAnnotationEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusChannelEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnGotFocusChannelEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusDataCursorEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnGotFocusDataCursorEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusDataViewEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnGotFocusDataViewEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusLegendEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnGotFocusLegendEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnGotFocusXAxisEvent
@@ -474,12 +326,6 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnKeyPressEvent
     {
-        public short key;
-
-        public IiPlotXEvents_OnKeyPressEvent(short key)
-        {
-            this.key = key;
-        }
     }
 
     public class IiPlotXEvents_OnKeyUpEvent
@@ -496,72 +342,30 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnLimitLine1PositionChangeEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLimitLine1PositionChangeEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLimitLine2PositionChangeEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLimitLine2PositionChangeEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusAnnotationEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLostFocusAnnotationEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusChannelEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLostFocusChannelEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusDataCursorEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLostFocusDataCursorEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusDataViewEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLostFocusDataViewEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusLegendEvent
     {
-        public int index;
-
-        public IiPlotXEvents_OnLostFocusLegendEvent(int index)
-        {
-            this.index = index;
-        }
     }
 
     public class IiPlotXEvents_OnLostFocusXAxisEvent
@@ -586,56 +390,14 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnMouseDownAnnotationEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseDownAnnotationEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseDownChannelEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseDownChannelEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseDownDataCursorEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseDownDataCursorEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseDownEvent
@@ -656,50 +418,14 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnMouseDownLimitEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseDownLimitEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseMoveDataViewEvent
     {
-        public int index;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseMoveDataViewEvent(int index, short shift, int x, int y)
-        {
-            this.index = index;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseMoveEvent
     {
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseMoveEvent(short shift, int x, int y)
-        {
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseMoveXAxisEvent
@@ -720,90 +446,22 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnMouseMoveYAxisEvent
     {
-        public int index;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseMoveYAxisEvent(int index, short shift, int x, int y)
-        {
-            this.index = index;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpAnnotationEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpAnnotationEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpChannelEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpChannelEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpDataCursorEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpDataCursorEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpDataViewEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpDataViewEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpEvent
@@ -824,286 +482,78 @@ namespace AxiPlotLibrary
 
     public class IiPlotXEvents_OnMouseUpLegendEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpLegendEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpLimitEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpLimitEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpXAxisEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpXAxisEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnMouseUpYAxisEvent
     {
-        public int index;
-        public short button;
-        public short shift;
-        public int x;
-        public int y;
-
-        public IiPlotXEvents_OnMouseUpYAxisEvent(int index, short button, short shift, int x, int y)
-        {
-            this.index = index;
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuAnnotationEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuAnnotationEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuChannelEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuChannelEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuDataCursorEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuDataCursorEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuDataViewEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuDataViewEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuLegendEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuLegendEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuLimitEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuLimitEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuXAxisEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuXAxisEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnPopupMenuYAxisEvent
     {
-        public int index;
-        public bool cancel;
-        public int screenX;
-        public int screenY;
-
-        public IiPlotXEvents_OnPopupMenuYAxisEvent(int index, bool cancel, int screenX, int screenY)
-        {
-            this.index = index;
-            this.cancel = cancel;
-            this.screenX = screenX;
-            this.screenY = screenY;
-        }
     }
 
     public class IiPlotXEvents_OnXAxisCustomizeLabelEvent
     {
-        public int index;
-        public double value;
-        public string aLabel;
-
-        public IiPlotXEvents_OnXAxisCustomizeLabelEvent(int index, double value, string aLabel)
-        {
-            this.index = index;
-            this.value = value;
-            this.aLabel = aLabel;
-        }
     }
 
     public class IiPlotXEvents_OnXAxisMinChangeEvent
     {
-        public int index;
-        public double oldValue;
-        public double newValue;
-
-        public IiPlotXEvents_OnXAxisMinChangeEvent(int index, double oldValue, double newValue)
-        {
-            this.index = index;
-            this.oldValue = oldValue;
-            this.newValue = newValue;
-        }
     }
 
     public class IiPlotXEvents_OnXAxisSpanChangeEvent
     {
-        public int index;
-        public double oldValue;
-        public double newValue;
-
-        public IiPlotXEvents_OnXAxisSpanChangeEvent(int index, double oldValue, double newValue)
-        {
-            this.index = index;
-            this.oldValue = oldValue;
-            this.newValue = newValue;
-        }
     }
 
     public class IiPlotXEvents_OnYAxisCustomizeLabelEvent
     {
-        public int index;
-        public double value;
-        public string aLabel;
-
-        public IiPlotXEvents_OnYAxisCustomizeLabelEvent(int index, double value, string aLabel)
-        {
-            this.index = index;
-            this.value = value;
-            this.aLabel = aLabel;
-        }
     }
 
     public class IiPlotXEvents_OnYAxisMinChangeEvent
     {
         public int index;
-        public double oldValue;
         public double newValue;
-
-        public IiPlotXEvents_OnYAxisMinChangeEvent(int index, double oldValue, double newValue)
-        {
-            this.index = index;
-            this.oldValue = oldValue;
-            this.newValue = newValue;
-        }
     }
 
     public class IiPlotXEvents_OnYAxisSpanChangeEvent
     {
         public int index;
-        public double oldValue;
         public double newValue;
-
-        public IiPlotXEvents_OnYAxisSpanChangeEvent(int index, double oldValue, double newValue)
-        {
-            this.index = index;
-            this.oldValue = oldValue;
-            this.newValue = newValue;
-        }
     }
 
     /// <summary>
