@@ -548,12 +548,24 @@ namespace AxiPlotLibrary
     {
         public int index;
         public double newValue;
+
+        public IiPlotXEvents_OnYAxisMinChangeEvent(int index, double newValue)
+        {
+            this.index = index;
+            this.newValue = newValue;
+        }
     }
 
     public class IiPlotXEvents_OnYAxisSpanChangeEvent
     {
         public int index;
         public double newValue;
+
+        public IiPlotXEvents_OnYAxisSpanChangeEvent(int index, double newValue)
+        {
+            this.index = index;
+            this.newValue = newValue;
+        }
     }
 
     /// <summary>

@@ -14,8 +14,8 @@ namespace AxiPlotLibrary
     /// creates no ActiveX control (AttachInterfaces never runs and GetOcx stays null), and its
     /// window, visibility, message and conversion members throw. So EndInit creates the stand-in
     /// where .NET creates the control, the window members are Control's own, the stand-in paints
-    /// the control and its mouse and key messages raise the control's events, and the OLE colour,
-    /// font and picture conversions are plain System.Drawing ones.
+    /// the control, its mouse and key messages and its axes' scale changes raise the control's
+    /// events, and the OLE colour, font and picture conversions are plain System.Drawing ones.
     /// </summary>
     public partial class AxiPlotX : ISupportInitialize
     {
@@ -369,6 +369,12 @@ namespace AxiPlotLibrary
                     IiPlotXEvents_OnDataCursorCustomizeHintEvent e = new IiPlotXEvents_OnDataCursorCustomizeHintEvent(index, text);
                     this.RaiseOnOnDataCursorCustomizeHint(this, e);
                     text = e.aText;
+                };
+                this.standIn.AxisChange += delegate(bool isX, int index, bool span, double newValue)
+                {
+                    if (isX && span) this.RaiseOnOnXAxisSpanChange(this, new IiPlotXEvents_OnXAxisSpanChangeEvent());
+                    else if (!isX && span) this.RaiseOnOnYAxisSpanChange(this, new IiPlotXEvents_OnYAxisSpanChangeEvent(index, newValue));
+                    else if (!isX) this.RaiseOnOnYAxisMinChange(this, new IiPlotXEvents_OnYAxisMinChangeEvent(index, newValue));
                 };
                 this.ocx = this.standIn;
             }

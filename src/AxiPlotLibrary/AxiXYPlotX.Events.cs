@@ -418,11 +418,21 @@ namespace AxiPlotLibrary
     public class IiXYPlotXEvents_OnXAxisMinChangeEvent
     {
         public double newValue;
+
+        public IiXYPlotXEvents_OnXAxisMinChangeEvent(double newValue)
+        {
+            this.newValue = newValue;
+        }
     }
 
     public class IiXYPlotXEvents_OnXAxisSpanChangeEvent
     {
         public double newValue;
+
+        public IiXYPlotXEvents_OnXAxisSpanChangeEvent(double newValue)
+        {
+            this.newValue = newValue;
+        }
     }
 
     public class IiXYPlotXEvents_OnYAxisCustomizeHintEvent
@@ -436,11 +446,21 @@ namespace AxiPlotLibrary
     public class IiXYPlotXEvents_OnYAxisMinChangeEvent
     {
         public double newValue;
+
+        public IiXYPlotXEvents_OnYAxisMinChangeEvent(double newValue)
+        {
+            this.newValue = newValue;
+        }
     }
 
     public class IiXYPlotXEvents_OnYAxisSpanChangeEvent
     {
         public double newValue;
+
+        public IiXYPlotXEvents_OnYAxisSpanChangeEvent(double newValue)
+        {
+            this.newValue = newValue;
+        }
     }
 
     /// <summary>

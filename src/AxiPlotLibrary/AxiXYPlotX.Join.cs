@@ -14,8 +14,8 @@ namespace AxiPlotLibrary
     /// creates no ActiveX control (AttachInterfaces never runs and GetOcx stays null), and its
     /// window, visibility, message and conversion members throw. So EndInit creates the stand-in
     /// where .NET creates the control, the window members are Control's own, the stand-in paints
-    /// the control and its mouse and key messages raise the control's events, and the OLE colour,
-    /// font and picture conversions are plain System.Drawing ones.
+    /// the control, its mouse and key messages and its axes' scale changes raise the control's
+    /// events, and the OLE colour, font and picture conversions are plain System.Drawing ones.
     /// </summary>
     public partial class AxiXYPlotX : ISupportInitialize
     {
@@ -338,6 +338,13 @@ namespace AxiPlotLibrary
                     IiXYPlotXEvents_OnDataCursorCustomizeHintEvent e = new IiXYPlotXEvents_OnDataCursorCustomizeHintEvent(index, text);
                     this.RaiseOnOnDataCursorCustomizeHint(this, e);
                     text = e.aText;
+                };
+                this.standIn.AxisChange += delegate(bool isX, int index, bool span, double newValue)
+                {
+                    if (isX && span) this.RaiseOnOnXAxisSpanChange(this, new IiXYPlotXEvents_OnXAxisSpanChangeEvent(newValue));
+                    else if (isX) this.RaiseOnOnXAxisMinChange(this, new IiXYPlotXEvents_OnXAxisMinChangeEvent(newValue));
+                    else if (span) this.RaiseOnOnYAxisSpanChange(this, new IiXYPlotXEvents_OnYAxisSpanChangeEvent(newValue));
+                    else this.RaiseOnOnYAxisMinChange(this, new IiXYPlotXEvents_OnYAxisMinChangeEvent(newValue));
                 };
                 this.ocx = this.standIn;
             }

@@ -81,6 +81,11 @@ namespace iPlotLibrary.StandIn
             get { return m_IsX; }
         }
 
+        /// <summary>
+        /// The program's setters report a new Min or Span to the chart (AxisChange). The tracking
+        /// and fitting below change the scale without a report: they run while the chart is read
+        /// or drawn and on the thread that adds data, where a handler could set the scale again.
+        /// </summary>
         public double Min
         {
             get
@@ -90,8 +95,10 @@ namespace iPlotLibrary.StandIn
             }
             set
             {
+                bool changed = value != m_Min;
                 m_Min = value;
                 m_Plot.RequestRepaint();
+                if (changed) m_Plot.OnAxisChange(this, false, value);
             }
         }
 
@@ -104,8 +111,10 @@ namespace iPlotLibrary.StandIn
             }
             set
             {
+                bool changed = value != m_Span;
                 m_Span = value;
                 m_Plot.RequestRepaint();
+                if (changed) m_Plot.OnAxisChange(this, true, value);
             }
         }
 

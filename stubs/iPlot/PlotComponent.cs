@@ -51,6 +51,11 @@ namespace iPlotLibrary.StandIn
     public delegate void CursorHintEventHandler(int index, ref string text);
 
     /// <summary>
+    /// The program set an X or Y axis' Min (span false) or Span (span true) to a new value.
+    /// </summary>
+    public delegate void AxisChangeEventHandler(bool isX, int index, bool span, double newValue);
+
+    /// <summary>
     /// A managed chart with the interfaces of the native component.
     /// A new time chart has the layout this program's forms gave the component in their designer
     /// (whose saved state, the OcxState, does not come with the program): two channels, "Channel 1"
@@ -111,6 +116,11 @@ namespace iPlotLibrary.StandIn
         /// A data cursor's hint is about to be drawn.
         /// </summary>
         public event CursorHintEventHandler CustomizeCursorHint;
+
+        /// <summary>
+        /// The program set an axis' Min or Span to a new value (see PlotAxis.Min).
+        /// </summary>
+        public event AxisChangeEventHandler AxisChange;
 
         #endregion
 
@@ -422,6 +432,18 @@ namespace iPlotLibrary.StandIn
         {
             PlotAxis axis = axes.Find(a => a.Name == name);
             return axis != null || axes.Count == 0 ? axis : axes[0];
+        }
+
+        /// <summary>
+        /// Raises AxisChange for an axis of this chart.
+        /// </summary>
+        internal void OnAxisChange(PlotAxis axis, bool span, double newValue)
+        {
+            AxisChangeEventHandler change = AxisChange;
+            if (change != null)
+            {
+                change(axis.IsX, (axis.IsX ? m_XAxes : m_YAxes).IndexOf(axis), span, newValue);
+            }
         }
 
         private static string NameOf(List<PlotAxis> axes)

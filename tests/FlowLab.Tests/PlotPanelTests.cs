@@ -12,7 +12,8 @@ namespace FlowLab.Tests
     /// <summary>
     /// A Yt chart panel of the Charts tab on the plot stand-in: values that come in for its two
     /// curves (trigger mode Auto) are drawn on its time chart, whose axes autoscale fits to them,
-    /// and a value cursor reads the curve at its pointer.
+    /// a value cursor reads the curve at its pointer, and a scale set on the chart is saved in the
+    /// panel's settings.
     /// </summary>
     [Collection("Settings")]
     public class PlotPanelTests
@@ -56,6 +57,19 @@ namespace FlowLab.Tests
             Assert.Equal(TxiPlotDataCursorStyle.ipcsValueY, cursor.Style);
             Assert.True(chart.get_ToolBar(0).CursorActive);
             Assert.Equal(10 * x, cursor.ValueY, 3);
+        }
+
+        [Fact]
+        public void ScaleUpSavesTheNewYSpanInThePanelSettings()
+        {
+            // A click on the left Y axis picks it for scaling, as the chart reports it.
+            typeof(PlotPanelUserControl).GetMethod("m_PanelYt_OnGotFocusYAxis", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(m_Panel, new object[] { Chart(), new IiPlotXEvents_OnGotFocusYAxisEvent(0) });
+            double span = Chart().get_YAxis(0).Span;
+
+            m_Panel.scaleUp();
+
+            Assert.Equal(2 * span, m_Settings.GetfloatValue("Curve1_Span"), 4);
         }
 
         /// <summary>
