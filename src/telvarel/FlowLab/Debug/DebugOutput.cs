@@ -38,8 +38,9 @@ namespace telvarel.FlowLab.Debug
         {
             s_debugLevel = DebugLevel.None;
 
-            // Logs go to a FlowLab folder under the common application data directory.
-            s_loggingPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\FlowLab\";
+            // Logs go to a FlowLab folder under the common application data directory; under Mono on
+            // Linux under the user's own data folder, as the settings do (only root may write the common one).
+            s_loggingPath = System.Environment.GetFolderPath(System.Environment.OSVersion.Platform == System.PlatformID.Unix ? System.Environment.SpecialFolder.LocalApplicationData : System.Environment.SpecialFolder.CommonApplicationData) + @"\FlowLab\";
 
             LogDeviceConnection = false;
         }
