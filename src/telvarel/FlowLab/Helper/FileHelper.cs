@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace telvarel.FlowLab.Helper
 {
     /// <summary>
-    /// File dialogs for the settings export and import, and a line reader and writer for the
+    /// File dialogs for the settings export and import, and a line reader for the
     /// test files. The reader stays open while lines are left: it closes itself after the last
     /// line, so "while (IsOpened) line = ReadLine();" reads a file to its end.
     /// </summary>
@@ -13,7 +13,6 @@ namespace telvarel.FlowLab.Helper
     {
         #region member
         private StreamReader m_Reader;
-        private StreamWriter m_Writer;
         #endregion
 
         #region file dialogs
@@ -98,24 +97,8 @@ namespace telvarel.FlowLab.Helper
         }
         #endregion
 
-        #region writer
         /// <summary>
-        /// Creates the file, or empties it, for writing.
-        /// </summary>
-        public void Create(String path)
-        {
-            Close();
-            m_Writer = new StreamWriter(path, false);
-        }
-
-        public void WriteLine(String line)
-        {
-            m_Writer.WriteLine(line);
-        }
-        #endregion
-
-        /// <summary>
-        /// Closes the file being read or written, if any.
+        /// Closes the file being read, if any.
         /// </summary>
         public void Close()
         {
@@ -123,11 +106,6 @@ namespace telvarel.FlowLab.Helper
             {
                 m_Reader.Close();
                 m_Reader = null;
-            }
-            if (m_Writer != null)
-            {
-                m_Writer.Close();
-                m_Writer = null;
             }
         }
     }

@@ -231,19 +231,7 @@ namespace telvarel.FlowLab.Gui.Test
             {
                 File.WriteAllBytes(Path.Combine(dir, file.Key), file.Value);
             }
-            FileHelper fileHelper = new FileHelper();
-            fileHelper.Create(Path.Combine(dir, SETTINGS_FILE));
-            try
-            {
-                foreach (string line in lines)
-                {
-                    fileHelper.WriteLine(line);
-                }
-            }
-            finally
-            {
-                fileHelper.Close();
-            }
+            File.WriteAllLines(Path.Combine(dir, SETTINGS_FILE), lines);
         }
 
         /// <summary>
