@@ -1092,13 +1092,13 @@ namespace telvarel.FlowLab.Gui.Curves
                 // XY
                 switch(curveNumber)
                 {
-                    // The XY mapping here is curve 1 on the XY Y axis and curve 2 on the XY X
-                    // axis, which matches the OnXAxis and OnYAxis handlers.
+                    // Curve 1 is drawn on the XY X axis and curve 2 on the XY Y axis, as in the
+                    // OnXAxis and OnYAxis handlers.
                     case 0:
-                        m_PanelXY.get_YAxis(0).Min = m_PanelSetting.GetfloatValue("Curve1_Min");
+                        m_PanelXY.get_XAxis(0).Min = m_PanelSetting.GetfloatValue("Curve1_Min");
                         break;
                     case 1:
-                        m_PanelXY.get_XAxis(0).Min = m_PanelSetting.GetfloatValue("Curve2_Min");
+                        m_PanelXY.get_YAxis(0).Min = m_PanelSetting.GetfloatValue("Curve2_Min");
                         break;
                 }
             }
@@ -1119,10 +1119,10 @@ namespace telvarel.FlowLab.Gui.Curves
                 switch (curveNumber)
                 {
                     case 0:
-                        m_PanelXY.get_YAxis(0).Span = m_PanelSetting.GetfloatValue("Curve1_Span");
+                        m_PanelXY.get_XAxis(0).Span = m_PanelSetting.GetfloatValue("Curve1_Span");
                         break;
                     case 1:
-                        m_PanelXY.get_XAxis(0).Span = m_PanelSetting.GetfloatValue("Curve2_Span");
+                        m_PanelXY.get_YAxis(0).Span = m_PanelSetting.GetfloatValue("Curve2_Span");
                         break;
                 }
             }
@@ -2718,24 +2718,24 @@ namespace telvarel.FlowLab.Gui.Curves
 
         private void m_PanelXY_OnXAxisMinChange(object sender, AxiPlotLibrary.IiXYPlotXEvents_OnXAxisMinChangeEvent e)
         {
-            // On the XY chart, the X axis belongs to the Curve2 scale settings and the Y axis to
-            // the Curve1 settings.
-            this.m_PanelSetting.SetfloatValue("Curve2_Min", (float)e.newValue, true);
+            // On the XY chart, the X axis belongs to the Curve1 scale settings and the Y axis to
+            // the Curve2 settings.
+            this.m_PanelSetting.SetfloatValue("Curve1_Min", (float)e.newValue, true);
         }
 
         private void m_PanelXY_OnXAxisSpanChange(object sender, AxiPlotLibrary.IiXYPlotXEvents_OnXAxisSpanChangeEvent e)
         {
-            this.m_PanelSetting.SetfloatValue("Curve2_Span", (float)e.newValue, true);
+            this.m_PanelSetting.SetfloatValue("Curve1_Span", (float)e.newValue, true);
         }
 
         private void m_PanelXY_OnYAxisMinChange(object sender, AxiPlotLibrary.IiXYPlotXEvents_OnYAxisMinChangeEvent e)
         {
-            this.m_PanelSetting.SetfloatValue("Curve1_Min", (float)e.newValue, true);
+            this.m_PanelSetting.SetfloatValue("Curve2_Min", (float)e.newValue, true);
         }
 
         private void m_PanelXY_OnYAxisSpanChange(object sender, AxiPlotLibrary.IiXYPlotXEvents_OnYAxisSpanChangeEvent e)
         {
-            this.m_PanelSetting.SetfloatValue("Curve1_Span", (float)e.newValue, true);
+            this.m_PanelSetting.SetfloatValue("Curve2_Span", (float)e.newValue, true);
         }
         #endregion
         #endregion
