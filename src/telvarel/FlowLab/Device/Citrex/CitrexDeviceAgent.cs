@@ -291,14 +291,16 @@ namespace telvarel.FlowLab.Device.Citrex
         {
             DateTime now = DateTime.UtcNow;
 
+            // A device with the licence not active is left alone, whatever the state; the proxy
+            // has the event.
+            if (m_licenseNotActive)
+            {
+                return;
+            }
+
             switch (m_connectionState)
             {
                 case ConnectionState.WaitingForDeviceResponse:
-                    // A device with the licence not active is left alone; the proxy has the event.
-                    if (m_licenseNotActive)
-                    {
-                        break;
-                    }
                     if (m_deviceDetection.LastResponseReceived > m_lastDetectionSent)
                     {
                         m_deviceConfig.RequestSettings();

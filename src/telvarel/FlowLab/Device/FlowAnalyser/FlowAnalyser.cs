@@ -128,7 +128,7 @@ namespace telvarel.FlowLab.Device.FlowAnalyser
             }
 
             BlockDataSetBufferContainerIfc buffer = BlockDataSetBufferContainer.GetInstance();
-            while (m_connectionController.HasLinesToRead())
+            while (initConnection.IsConnected && m_connectionController.HasLinesToRead())
             {
                 FlowAnalyserBlockDataSet dataSet = new FlowAnalyserBlockDataSet();
                 dataSet.BlockString = m_connectionController.ReadLine();
