@@ -24,6 +24,10 @@ namespace telvarel.FlowLab.Device.FlowAnalyser
         /// Singleton instance of the connection controller
         /// </summary>
         private readonly ConnectionController m_connectionController;
+        /// <summary>
+        /// Sends the device settings to the device while it is connected
+        /// </summary>
+        private readonly FlowAnalyserSettingsHandler m_settingsHandler;
         #endregion
 
         #region Properties
@@ -136,6 +140,7 @@ namespace telvarel.FlowLab.Device.FlowAnalyser
             // and one processing pipeline.
             m_flowAnalyser = FlowAnalyser.GetInstance();
             m_connectionController = ConnectionController.GetInstance();
+            m_settingsHandler = new FlowAnalyserSettingsHandler(this);
         }
         #endregion
 
@@ -146,12 +151,14 @@ namespace telvarel.FlowLab.Device.FlowAnalyser
         public void StartAgent()
         {
             m_flowAnalyser.Start();
+            m_settingsHandler.Start();
         }
         /// <summary>
         /// Stops the device agent
         /// </summary>
         public void StopAgent()
         {
+            m_settingsHandler.Stop();
             m_flowAnalyser.Stop();
         }
         /// <summary>
