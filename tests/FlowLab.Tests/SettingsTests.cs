@@ -5,9 +5,9 @@ using Xunit;
 namespace FlowLab.Tests
 {
     /// <summary>
-    /// The settings file: the shipped file loads without a complaint, a changed value survives a
-    /// save and a load, a value of the wrong type is reported, and the export and import of the
-    /// File tab carry the custom settings only.
+    /// The settings file: the shipped file loads without a complaint, a changed value (a text of
+    /// two lines too) survives a save and a load, a value of the wrong type is reported, and the
+    /// export and import of the File tab carry the custom settings only.
     /// </summary>
     [Collection("Settings")]
     public class SettingsTests
@@ -19,14 +19,19 @@ namespace FlowLab.Tests
             using (DialogWatcher dialogs = new DialogWatcher())
             {
                 SettingsIfc device = SettingsFactory.GetNamedSettings("DeviceSettings");
+                SettingsIfc report = SettingsFactory.GetNamedSettings("ReportSettings");
                 device.SetIntValue("Gas_ID", 8, true);
+                // A multi-line text box under Mono ends its lines in "\n"; they read back as "\r\n".
+                report.SetStringValue("Company", "Clinic A\nWard 3", true);
                 Settings.SaveToFile(file, false);
                 device.SetIntValue("Gas_ID", 0, true);
+                report.SetStringValue("Company", "", true);
 
                 Settings.LoadFromFile(file);
 
                 Assert.Equal(8, device.GetIntValue("Gas_ID"));
                 Assert.Equal(4, device.GetIntValue("Language_ID"));
+                Assert.Equal("Clinic A\r\nWard 3", report.GetStringValue("Company"));
                 Assert.Empty(dialogs.Shown);
             }
         }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using iPlotLibrary.StandIn;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.Gui.Trending;
@@ -29,8 +30,13 @@ namespace FlowLab.Tests
             {
                 trending.LogFilename = log;
                 trending.Title = "Run 1";
-                trending.Note = "first line\r\nsecond line";
+                // A note typed under Windows ends its lines in "\r\n", under Mono in "\n".
+                trending.Note = "first line\r\nsecond line\nthird line";
                 trending.StartLogging();
+                // The Start button's status bar shows the note on one line.
+                trending.updateStatusbar();
+                var note = (StatusBarPanel)typeof(TrendingUserControl).GetField("pnlStatusbarNote", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trending);
+                Assert.EndsWith(": first line second line third line", note.Text);
                 // 3 s of samples at the None agent's 200 Hz; the 1 s interval of the shipped
                 // settings gives the rows at 0, 1 and 2 s.
                 float[] samples = new float[600];
@@ -53,7 +59,7 @@ namespace FlowLab.Tests
                 Assert.Equal(3, recorded[0].Length / 2);
                 Assert.Equal(recorded, Points(trending));
                 Assert.Equal("Run 1", trending.Title);
-                Assert.Equal("first line\r\nsecond line", trending.Note);
+                Assert.Equal("first line\r\nsecond line\r\nthird line", trending.Note);
                 Assert.Equal(startTime, trending.LogStartTime);
 
                 // The next recording is laid out by the trending settings again, in its own file.

@@ -330,8 +330,8 @@ namespace telvarel.FlowLab.Settings
 		{
 			// A null stringVal throws here before anything is stored.
 			Object oldValue = m_settings[key]; ;
-			//Convert the \\r\\n to BR tags. (Br tag can be displayed correct in ini file)
-			this.m_settings[key] = stringVal.Replace(CRLF, BR);
+			//Convert the \\r\\n (\\n from a text box under Mono) to BR tags. (Br tag can be displayed correct in ini file)
+			this.m_settings[key] = stringVal.Replace(CRLF, BR).Replace("\n", BR);
 
 			if (!m_settings[key].Equals(oldValue) && notifyIfEqual)
 			{

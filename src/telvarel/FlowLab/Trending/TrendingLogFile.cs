@@ -75,8 +75,8 @@ namespace telvarel.FlowLab.Trending
                 lWriter.NewLine = CRLF;
                 lWriter.WriteLine(GetSectionLine(LogFileSections.Information));
                 lWriter.WriteLine(KEY_TITLE + TAB_DELIMITER + lTrending.Title);
-                // A note of several lines gives one note entry per line.
-                foreach (string lNoteLine in lTrending.Note.Split(new string[] { CRLF }, StringSplitOptions.None))
+                // A note of several lines (ending in "\n" under Mono) gives one note entry per line.
+                foreach (string lNoteLine in lTrending.Note.Split(new string[] { CRLF, "\n" }, StringSplitOptions.None))
                 {
                     lWriter.WriteLine(KEY_NOTE + TAB_DELIMITER + lNoteLine);
                 }

@@ -524,7 +524,7 @@ namespace telvarel.FlowLab.Gui.Trending
             }
             pnlStatusbarFileName.ToolTipText = m_LogFilename;
             // Line breaks in the note are flattened so it fits on one status bar line.
-            pnlStatusbarNote.Text = m_ResourceManager.GetString("Notes") + ": " + m_Note.Replace(CRLF, " ");
+            pnlStatusbarNote.Text = m_ResourceManager.GetString("Notes") + ": " + m_Note.Replace(CRLF, " ").Replace("\n", " ");
             pnlStatusbarNote.ToolTipText = m_Note;
 
         }
