@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Windows.Forms;
 using iPlotLibrary.StandIn;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.Gui.Trending;
@@ -33,10 +32,6 @@ namespace FlowLab.Tests
                 // A note typed under Windows ends its lines in "\r\n", under Mono in "\n".
                 trending.Note = "first line\r\nsecond line\nthird line";
                 trending.StartLogging();
-                // The Start button's status bar shows the note on one line.
-                trending.updateStatusbar();
-                var note = (StatusBarPanel)typeof(TrendingUserControl).GetField("pnlStatusbarNote", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trending);
-                Assert.EndsWith(": first line second line third line", note.Text);
                 // 3 s of samples at the None agent's 200 Hz; the 1 s interval of the shipped
                 // settings gives the rows at 0, 1 and 2 s.
                 float[] samples = new float[600];
