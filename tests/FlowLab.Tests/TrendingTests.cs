@@ -29,7 +29,8 @@ namespace FlowLab.Tests
             {
                 trending.LogFilename = log;
                 trending.Title = "Run 1";
-                trending.Note = "first line\r\nsecond line";
+                // A note typed under Windows ends its lines in "\r\n", under Mono in "\n".
+                trending.Note = "first line\r\nsecond line\nthird line";
                 trending.StartLogging();
                 // 3 s of samples at the None agent's 200 Hz; the 1 s interval of the shipped
                 // settings gives the rows at 0, 1 and 2 s.
@@ -53,7 +54,7 @@ namespace FlowLab.Tests
                 Assert.Equal(3, recorded[0].Length / 2);
                 Assert.Equal(recorded, Points(trending));
                 Assert.Equal("Run 1", trending.Title);
-                Assert.Equal("first line\r\nsecond line", trending.Note);
+                Assert.Equal("first line\r\nsecond line\r\nthird line", trending.Note);
                 Assert.Equal(startTime, trending.LogStartTime);
 
                 // The next recording is laid out by the trending settings again, in its own file.
