@@ -248,19 +248,6 @@ namespace FlowLab.Tests
             }
         }
 
-        [Fact]
-        public void EmptyOrUnreadableTestFileIsAnsweredWithAMessage()
-        {
-            File.WriteAllBytes(m_file, new byte[0]);
-            Assert.Equal("MessageBoxForm", Answering(DialogResult.OK, () => Assert.False(TestHelper.getInstance().CheckTestFile(m_file))));
-
-            File.WriteAllText(m_file, "no test");
-            Assert.Equal("MessageBoxForm", Answering(DialogResult.OK, () => Assert.False(TestHelper.getInstance().CheckTestFile(m_file))));
-
-            TestHelper.getInstance().saveTestToPath(EditorPanel(), TestMode.Test, m_file);
-            Assert.True(TestHelper.getInstance().CheckTestFile(m_file));
-        }
-
         #region helpers
 
         private static string Text(string key)
@@ -292,7 +279,6 @@ namespace FlowLab.Tests
         /// </summary>
         private void OpenInEditor(string file)
         {
-            Assert.True(TestHelper.getInstance().CheckTestFile(file));
             Invoke(m_editor, "clearTestPanel");
             Extract(file, TestHelper.getInstance().TestDir);
             Invoke(m_editor, "readTestSetting", TestHelper.getInstance().TestPath);

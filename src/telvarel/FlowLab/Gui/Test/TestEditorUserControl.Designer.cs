@@ -672,7 +672,7 @@ namespace telvarel.FlowLab.Gui.Test
             //load test setting file
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Test Settings " + TestHelper.OPEN_TEST_FILTER;
-            if (openFileDialog.ShowDialog() == DialogResult.OK && TestHelper.getInstance().CheckTestFile(openFileDialog.FileName))
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 //clear test panel
                 clearTestPanel();

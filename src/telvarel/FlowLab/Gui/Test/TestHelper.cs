@@ -131,33 +131,6 @@ namespace telvarel.FlowLab.Gui.Test
             clearDirectory(m_runDir);
         }
 
-        /// <summary>
-        /// A file that is no zip holding a test settings file, empty or unreadable, is answered
-        /// with the message for a file that cannot be loaded, and false.
-        /// </summary>
-        public bool CheckTestFile(string path)
-        {
-            bool readable;
-            try
-            {
-                using (ZipFile zip = ZipFile.Read(path))
-                {
-                    readable = zip.ContainsEntry(SETTINGS_FILE);
-                }
-            }
-            catch (Exception)
-            {
-                readable = false;
-            }
-
-            if (!readable)
-            {
-                LanguageResourceManager resourceManager = LanguageResourceManager.GetInstance();
-                ErrorHandler.WriteError(resourceManager.GetString("File") + ": " + path + " " + resourceManager.GetString("Not found") + ".", null);
-            }
-            return readable;
-        }
-
         #endregion
 
         #region save

@@ -429,7 +429,7 @@ namespace telvarel.FlowLab.Gui.Test
             {
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = "Tests " + TestHelper.OPEN_TEST_RUN_FILTER;
-                if (openFileDialog.ShowDialog() == DialogResult.OK && TestHelper.getInstance().CheckTestFile(openFileDialog.FileName))
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     ClearTestPanel();
                     m_loadedFilePath = String.Empty;
