@@ -65,11 +65,6 @@ namespace C1.C1PrintDocument
 
         internal int DrawnPageNo { get { return m_DrawnPageNo; } }
 
-        /// <summary>
-        /// The lines of text drawn on the page drawn last, each with its place on the page.
-        /// </summary>
-        internal readonly List<KeyValuePair<string, RectangleF>> m_DrawnTexts = new List<KeyValuePair<string, RectangleF>>();
-
         public C1PrintDocument()
         {
             m_PageSettings = new DocumentPageSettings(PrinterSettings);
@@ -117,7 +112,7 @@ namespace C1.C1PrintDocument
         }
 
         /// <summary>
-        /// The number of pages (an addition of this stand-in, for the preview and tests).
+        /// The number of pages (an addition of this stand-in, for the preview).
         /// </summary>
         public int PageCount
         {
@@ -129,16 +124,6 @@ namespace C1.C1PrintDocument
                 }
                 return m_Pages.Count;
             }
-        }
-
-        /// <summary>
-        /// The lines of text drawn on the page drawn last (by GetPageImage or in printing), each
-        /// with its place in millimetres from the page's corner (an addition of this stand-in, for
-        /// the tests).
-        /// </summary>
-        public IList<KeyValuePair<string, RectangleF>> DrawnTexts
-        {
-            get { return m_DrawnTexts.AsReadOnly(); }
         }
 
         #endregion
@@ -303,7 +288,6 @@ namespace C1.C1PrintDocument
             g.ScaleTransform(unitsPerMm, unitsPerMm);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             m_DrawnPageNo = pageIndex + 1;
-            m_DrawnTexts.Clear();
 
             float width = BodyAreaSize.Width;
             float bodyTop = m_PageSettings.TopMm + m_PageHeader.HeightMm;
@@ -340,7 +324,7 @@ namespace C1.C1PrintDocument
 
         /// <summary>
         /// Page pageIndex (0-based) drawn on a white bitmap of the paper's size at the resolution
-        /// (an addition of this stand-in, for the preview and tests).
+        /// (an addition of this stand-in, for the preview).
         /// </summary>
         public Bitmap GetPageImage(int pageIndex, float dpi)
         {

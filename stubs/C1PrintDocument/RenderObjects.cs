@@ -380,7 +380,6 @@ namespace C1.C1PrintDocument
                     path.Transform(matrix);
                     g.FillPath(Brushes.Black, path);
                 }
-                document.m_DrawnTexts.Add(new KeyValuePair<string, RectangleF>(lines[i], new RectangleF(x, y, Width(lines[i], font), lineHeight)));
                 y += lineHeight;
             }
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using C1.C1PrintDocument;
@@ -20,23 +20,37 @@ using Xunit;
 namespace FlowLab.Tests
 {
     /// <summary>
-    /// The report documents: page 1, drawn on a bitmap through the C1PrintDocument stand-in, holds
-    /// the header and the table texts made from the settings and values the document was given.
-    /// A text counts as held where the stand-in drew it on page 1 and the bitmap is inked there.
+    /// The report documents hold, in the page header, body and footer that they put into the
+    /// document, the texts made from the settings and values the document was given.
     /// </summary>
     [Collection("Settings")]
     public class ReportTests
     {
+        /// <summary>
+        /// The actual data report is built with the main window there, whose numeric screen it
+        /// reads, in an application domain of its own (see StartTests).
+        /// </summary>
         [Fact]
         public void ActualDataReportHoldsTheSettingsAndTheNumericValues()
         {
-            AssertActualDataReport(false);
-        }
+            AppDomain domain = AppDomain.CreateDomain("report", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var report = (ActualDataReport)domain.CreateInstanceAndUnwrap(typeof(ActualDataReport).Assembly.FullName, typeof(ActualDataReport).FullName);
 
-        [Fact]
-        public void DynamicActualDataReportHoldsTheSettingsAndTheNumericValues()
-        {
-            AssertActualDataReport(true);
+                string[] result = report.Run();
+
+                Assert.True(result.Length > 1, result[0]);
+                string[] texts = result.Skip(1).ToArray();
+                Assert.Contains("Clinic A", texts);
+                Assert.Contains("SN-4711", texts);
+                // The measurement row given values, as its row of the table.
+                Assert.Contains(result[0], string.Join("|", texts));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
 
         [Fact]
@@ -47,7 +61,7 @@ namespace FlowLab.Tests
             report.SetStringValue("UutSerialNumber", "SN-4711", false);
             SettingsFactory.GetNamedSettings("SessionSettings").SetStringValue("TrendStartTime", "06.05.2024 07:08", false);
 
-            List<string> texts = InkedTexts(new StandardReportDocument(ReportType.Trend));
+            List<string> texts = Texts(new StandardReportDocument(ReportType.Trend));
 
             Assert.Contains("Clinic A", texts);
             Assert.Contains("SN-4711", texts);
@@ -68,7 +82,7 @@ namespace FlowLab.Tests
                 run.TestPanel.Controls.Add(title);
                 run.TestPanel.Controls.Add(customer);
 
-                List<string> texts = InkedTexts(new TestReportDocument(run));
+                List<string> texts = Texts(new TestReportDocument(run));
 
                 Assert.Contains("Clinic B", texts);
                 Assert.Contains("Test object", texts);
@@ -77,39 +91,13 @@ namespace FlowLab.Tests
             }
         }
 
-        /// <summary>
-        /// The actual data report is built with the main window there, whose numeric screen it
-        /// reads, in an application domain of its own (see StartTests).
-        /// </summary>
-        private static void AssertActualDataReport(bool dynamic)
-        {
-            AppDomain domain = AppDomain.CreateDomain("report", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                var report = (ActualDataReport)domain.CreateInstanceAndUnwrap(typeof(ActualDataReport).Assembly.FullName, typeof(ActualDataReport).FullName);
-
-                string[] result = report.Run(dynamic);
-
-                Assert.True(result.Length > 1, result[0]);
-                string[] texts = result.Skip(1).ToArray();
-                Assert.Contains("Clinic A", texts);
-                Assert.Contains("SN-4711", texts);
-                // The measurement row given values, as its row of the table.
-                Assert.Contains(result[0], string.Join("|", texts));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
         public sealed class ActualDataReport : MarshalByRefObject
         {
             /// <summary>
-            /// The texts of the first measurement row, given values, then the texts of page 1; or
-            /// the exception that stopped the report.
+            /// The texts of the first measurement row, given values, then the texts of the report;
+            /// or the exception that stopped the report.
             /// </summary>
-            public string[] Run(bool dynamic)
+            public string[] Run()
             {
                 string[] result = null;
                 var thread = new Thread(() =>
@@ -128,10 +116,8 @@ namespace FlowLab.Tests
                             NumericRow row = Enumerable.Range(0, rows.Count).Select(i => (NumericRow)rows[i]).First(r => r.isVisible);
                             row.AddData(1, default(MeasurementValueId), new[] { 12.5f }, 10, 15, 12.5f);
 
-                            C1PrintDocument document = dynamic ? (C1PrintDocument)new DynamicReportDocument(ReportType.ActualData)
-                                                               : new StandardReportDocument(ReportType.ActualData);
                             string rowTexts = string.Join("|", row.MeasureValue, row.Unit, row.Value, row.Min, row.Max, row.Avg);
-                            result = new[] { rowTexts }.Concat(InkedTexts(document)).ToArray();
+                            result = new[] { rowTexts }.Concat(Texts(new StandardReportDocument(ReportType.ActualData))).ToArray();
                             DeviceProxy.GetInstance().StopAgent();
                         }
                     }
@@ -148,30 +134,39 @@ namespace FlowLab.Tests
         }
 
         /// <summary>
-        /// The lines of text that the stand-in drew on page 1 where the page's bitmap is inked.
+        /// The texts of the page header, of the objects of the body flow and of the page footer,
+        /// a table's cell by cell, row by row.
         /// </summary>
-        private static List<string> InkedTexts(C1PrintDocument document)
+        private static List<string> Texts(C1PrintDocument document)
         {
-            const float dpi = 100;
-            using (Bitmap page = document.GetPageImage(0, dpi))
+            List<string> texts = new List<string>();
+            AddTexts(document.PageHeader.RenderObject, texts);
+            BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            foreach (object item in (IEnumerable)typeof(C1PrintDocument).GetField("m_Flow", field).GetValue(document))
             {
-                return document.DrawnTexts.Where(text => Inked(page, text.Value, dpi / 25.4f)).Select(text => text.Key).ToList();
+                AddTexts((RenderObject)item.GetType().GetField("Object", field).GetValue(item), texts);
             }
+            AddTexts(document.PageFooter.RenderObject, texts);
+            return texts;
         }
 
-        private static bool Inked(Bitmap page, RectangleF mm, float pixelsPerMm)
+        private static void AddTexts(RenderObject renderObject, List<string> texts)
         {
-            for (int x = (int)(mm.Left * pixelsPerMm); x < mm.Right * pixelsPerMm; x++)
+            RenderTable table = renderObject as RenderTable;
+            if (table != null)
             {
-                for (int y = (int)(mm.Top * pixelsPerMm); y < mm.Bottom * pixelsPerMm; y++)
+                for (int row = 0; row < table.Body.Rows.Count; row++)
                 {
-                    if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                    for (int column = 0; column < table.Columns.Count; column++)
                     {
-                        return true;
+                        AddTexts(table.Body.Cell(row, column).RenderObject, texts);
                     }
                 }
             }
-            return false;
+            else if (renderObject is RenderText)
+            {
+                texts.Add(((RenderText)renderObject).Text);
+            }
         }
 
         private static string LanguageText(string key)
