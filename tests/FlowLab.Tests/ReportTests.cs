@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using C1.C1PrintDocument;
 using telvarel.FlowLab;
@@ -99,37 +98,26 @@ namespace FlowLab.Tests
             /// </summary>
             public string[] Run()
             {
-                string[] result = null;
-                var thread = new Thread(() =>
+                return StaThread.Run(() =>
                 {
-                    try
+                    using (var mainWindow = new ModernMainForm(Program.ShowSplashscreenAndSetLanguage()))
                     {
-                        using (var mainWindow = new ModernMainForm(Program.ShowSplashscreenAndSetLanguage()))
-                        {
-                            mainWindow.Show();
-                            Application.DoEvents();
-                            SettingsIfc report = SettingsFactory.GetNamedSettings("ReportSettings");
-                            report.SetStringValue("Company", "Clinic A", false);
-                            report.SetStringValue("UutSerialNumber", "SN-4711", false);
-                            report.SetBoolValue("OutputCurves", false, false);
-                            Hashtable rows = mainWindow.NumericScreen.TableMeasurement.ScreenRowsTable;
-                            NumericRow row = Enumerable.Range(0, rows.Count).Select(i => (NumericRow)rows[i]).First(r => r.isVisible);
-                            row.AddData(1, default(MeasurementValueId), new[] { 12.5f }, 10, 15, 12.5f);
+                        mainWindow.Show();
+                        Application.DoEvents();
+                        SettingsIfc report = SettingsFactory.GetNamedSettings("ReportSettings");
+                        report.SetStringValue("Company", "Clinic A", false);
+                        report.SetStringValue("UutSerialNumber", "SN-4711", false);
+                        report.SetBoolValue("OutputCurves", false, false);
+                        Hashtable rows = mainWindow.NumericScreen.TableMeasurement.ScreenRowsTable;
+                        NumericRow row = Enumerable.Range(0, rows.Count).Select(i => (NumericRow)rows[i]).First(r => r.isVisible);
+                        row.AddData(1, default(MeasurementValueId), new[] { 12.5f }, 10, 15, 12.5f);
 
-                            string rowTexts = string.Join("|", row.MeasureValue, row.Unit, row.Value, row.Min, row.Max, row.Avg);
-                            result = new[] { rowTexts }.Concat(Texts(new StandardReportDocument(ReportType.ActualData))).ToArray();
-                            DeviceProxy.GetInstance().StopAgent();
-                        }
-                    }
-                    catch (Exception e)
-                    {
-                        result = new[] { e.ToString() };
+                        string rowTexts = string.Join("|", row.MeasureValue, row.Unit, row.Value, row.Min, row.Max, row.Avg);
+                        string[] result = new[] { rowTexts }.Concat(Texts(new StandardReportDocument(ReportType.ActualData))).ToArray();
+                        DeviceProxy.GetInstance().StopAgent();
+                        return result;
                     }
                 });
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                thread.Join();
-                return result;
             }
         }
 

@@ -41,32 +41,21 @@ namespace FlowLab.Tests
             /// </summary>
             public string[] Run()
             {
-                string[] result = null;
-                var thread = new Thread(() =>
+                return StaThread.Run(() =>
                 {
-                    try
+                    SplashscreenForm splashscreen = Program.ShowSplashscreenAndSetLanguage();
+                    string culture = Thread.CurrentThread.CurrentUICulture.Name;
+                    using (var mainWindow = new ModernMainForm(splashscreen))
                     {
-                        SplashscreenForm splashscreen = Program.ShowSplashscreenAndSetLanguage();
-                        string culture = Thread.CurrentThread.CurrentUICulture.Name;
-                        using (var mainWindow = new ModernMainForm(splashscreen))
-                        {
-                            mainWindow.Show();
-                            Application.DoEvents();
-                            var tabs = (TabControl)mainWindow.Controls.Find("tabControlMainMenu", true)[0];
-                            result = new[] { culture, splashscreen.IsDisposed.ToString() }
-                                .Concat(tabs.TabPages.Cast<TabPage>().Select(page => page.Text)).ToArray();
-                            DeviceProxy.GetInstance().StopAgent();
-                        }
-                    }
-                    catch (Exception e)
-                    {
-                        result = new[] { e.ToString() };
+                        mainWindow.Show();
+                        Application.DoEvents();
+                        var tabs = (TabControl)mainWindow.Controls.Find("tabControlMainMenu", true)[0];
+                        string[] result = new[] { culture, splashscreen.IsDisposed.ToString() }
+                            .Concat(tabs.TabPages.Cast<TabPage>().Select(page => page.Text)).ToArray();
+                        DeviceProxy.GetInstance().StopAgent();
+                        return result;
                     }
                 });
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                thread.Join();
-                return result;
             }
         }
     }
