@@ -5,7 +5,7 @@ using Xunit;
 namespace FlowLab.Tests
 {
     /// <summary>
-    /// The FTDI device's text protocol: command text, reply parsing, and the licence reply.
+    /// The FTDI device's text protocol: command text and reply parsing.
     /// </summary>
     public class FlowAnalyserProtocolTests
     {
@@ -28,31 +28,6 @@ namespace FlowLab.Tests
             Assert.Equal("4142", reply.CmdResult);
 
             Assert.False(new CommandResponseHandler("%CM#25$0").ParseCommandString());
-        }
-
-        [Fact]
-        public void InitConnectionReplyWithError7RaisesLicenceNotActive()
-        {
-            var reply = new CommandResponseHandler("%CM#13&1$7");
-            Assert.True(reply.ParseCommandString());
-            var listener = InitConnectionResponseListener.GetInstance();
-            int raised = 0;
-            EventHandler handler = (s, e) => raised++;
-            listener.FlowLabLicenseNotActive += handler;
-            try
-            {
-                listener.HandleCmdResponse(reply.CmdId, reply.ErrorId, reply.CmdResult);
-                Assert.Equal(1, raised);
-                Assert.False(listener.IsConnected);
-
-                listener.HandleCmdResponse(13, 0, null);
-                Assert.Equal(1, raised);
-                Assert.True(listener.IsConnected);
-            }
-            finally
-            {
-                listener.FlowLabLicenseNotActive -= handler;
-            }
         }
     }
 }

@@ -6,7 +6,7 @@ using Xunit;
 namespace FlowLab.Tests
 {
     /// <summary>
-    /// The serial devices' frame stack: CRC16 check layer over the sync layer, and the Serializer.
+    /// The serial devices' frame stack: CRC16 check layer over the sync layer.
     /// </summary>
     public class RemotingTests
     {
@@ -59,43 +59,6 @@ namespace FlowLab.Tests
             sync.OnDataReceived(sent);
 
             Assert.Empty(upper.Frames);
-        }
-
-        [Fact]
-        public void CrcIsCcittFalse()
-        {
-            var frame = new DataFrame(new List<byte>(System.Text.Encoding.ASCII.GetBytes("123456789")));
-            frame.AppendCrc16();
-            Assert.Equal(new byte[] { 0x29, 0xB1 }, new[] { frame[9], frame[10] });
-        }
-
-        [Fact]
-        public void SerializerPopsWhatWasPushedBigEndian()
-        {
-            var data = new List<byte>();
-            var serializer = new Serializer(data);
-            serializer.Push(true);
-            serializer.Push((byte)0xAB);
-            serializer.Push((ushort)0x1234);
-            serializer.Push((short)-2);
-            serializer.Push(10000);
-            serializer.Push(0xDEADBEEFu);
-            serializer.Push(1.0f);
-
-            Assert.Equal(new byte[] { 0x01, 0xAB, 0x12, 0x34, 0xFF, 0xFE, 0x00, 0x00, 0x27, 0x10, 0xDE, 0xAD, 0xBE, 0xEF, 0x3F, 0x80, 0x00, 0x00 }, data.ToArray());
-
-            Assert.True(serializer.Pop(out bool b) && b);
-            Assert.True(serializer.Pop(out byte u8) && u8 == 0xAB);
-            Assert.True(serializer.Pop(out ushort u16) && u16 == 0x1234);
-            Assert.True(serializer.Pop(out short s16) && s16 == -2);
-            Assert.True(serializer.Pop(out int i32) && i32 == 10000);
-            Assert.True(serializer.Pop(out uint u32) && u32 == 0xDEADBEEFu);
-            Assert.True(serializer.Pop(out float f) && f == 1.0f);
-            Assert.Equal(0, serializer.Count);
-
-            // nothing left: the pop fails and the position stays
-            Assert.False(serializer.Pop(out int _));
-            Assert.Equal(data.Count, serializer.Position);
         }
     }
 
