@@ -368,7 +368,6 @@ namespace telvarel.FlowLab.Gui.Trending
       this.m_UD_RecordIntervall_Minutes.RightToLeft = System.Windows.Forms.RightToLeft.No;
       this.m_UD_RecordIntervall_Minutes.Size = new System.Drawing.Size(66, 20);
       this.m_UD_RecordIntervall_Minutes.TabIndex = 0;
-      this.m_UD_RecordIntervall_Minutes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.m_UD_RecordIntervall_Minutes.ValueChanged += new System.EventHandler(this.m_UD_RecordIntervall_Minutes_ValueChanged);
       this.m_UD_RecordIntervall_Minutes.Leave += new System.EventHandler(this.m_UD_RecordIntervall_Minutes_Leave);
       // 
@@ -382,7 +381,6 @@ namespace telvarel.FlowLab.Gui.Trending
       this.m_UD_RecordIntervall_sec.Name = "m_UD_RecordIntervall_sec";
       this.m_UD_RecordIntervall_sec.Size = new System.Drawing.Size(66, 20);
       this.m_UD_RecordIntervall_sec.TabIndex = 2;
-      this.m_UD_RecordIntervall_sec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.m_UD_RecordIntervall_sec.Value = new decimal(5);
       this.m_UD_RecordIntervall_sec.ValueChanged += new System.EventHandler(this.m_UD_RecordIntervall_sec_ValueChanged);
       this.m_UD_RecordIntervall_sec.Leave += new System.EventHandler(this.m_UD_RecordIntervall_sec_Leave);
@@ -421,7 +419,6 @@ namespace telvarel.FlowLab.Gui.Trending
       this.m_UD_RecordDuration_Min.Name = "m_UD_RecordDuration_Min";
       this.m_UD_RecordDuration_Min.Size = new System.Drawing.Size(66, 20);
       this.m_UD_RecordDuration_Min.TabIndex = 2;
-      this.m_UD_RecordDuration_Min.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.m_UD_RecordDuration_Min.ValueChanged += new System.EventHandler(this.m_UD_RecordDuration_Min_ValueChanged);
       this.m_UD_RecordDuration_Min.Leave += new System.EventHandler(this.m_UD_RecordDuration_Min_Leave);
       // 
@@ -450,7 +447,6 @@ namespace telvarel.FlowLab.Gui.Trending
       this.m_UD_RecordDuration_Hour.RightToLeft = System.Windows.Forms.RightToLeft.No;
       this.m_UD_RecordDuration_Hour.Size = new System.Drawing.Size(66, 20);
       this.m_UD_RecordDuration_Hour.TabIndex = 0;
-      this.m_UD_RecordDuration_Hour.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.m_UD_RecordDuration_Hour.ValueChanged += new System.EventHandler(this.m_UD_RecordDuration_Hour_ValueChanged);
       this.m_UD_RecordDuration_Hour.Leave += new System.EventHandler(this.m_UD_RecordDuration_Hour_Leave);
       // 
