@@ -274,6 +274,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
           textBox.Width = m_table.GetColumnWidths()[insertIndex];
           textBox.Height = TEXTBOX_HEIGHT;
           textBox.BackColor = SystemColors.Control;
+          textBox.MouseDown += TextBox_MouseDown;
           // Only row 0 gets the bold font, and only when the header is bold.
           if (i == 0 && m_boldHeader)
           {
@@ -342,6 +343,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
           textBox.Width = m_table.GetColumnWidths()[i];
           textBox.Height = TEXTBOX_HEIGHT;
           textBox.BackColor = SystemColors.Control;
+          textBox.MouseDown += TextBox_MouseDown;
           // The new row is bold only when it becomes row 0 and the header is bold.
           if (insertIndex == 0 && m_boldHeader)
           {
@@ -477,6 +479,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
           textBox.Width = m_table.GetColumnWidths()[x];
           textBox.Height = TEXTBOX_HEIGHT;
           textBox.BackColor = SystemColors.Control;
+          textBox.MouseDown += TextBox_MouseDown;
           if (y == 0 & boldHeader)
           {
             textBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 11, System.Drawing.FontStyle.Bold);
@@ -517,6 +520,18 @@ namespace telvarel.FlowLab.Gui.Test.Elements
         new Size(((RichTextBox)sender).Width, e.NewRectangle.Height);
       // The box is first resized to its content height, so ResizeTableRows sees the new size.
       this.ResizeTableRows();
+    }
+
+    /// <summary>
+    /// Gives the clicked text box the focus. Under Mono without a window manager a click gives a
+    /// RichTextBox no focus while the window holds none, as after a dialog such as the table picker,
+    /// and what is typed is lost.
+    /// </summary>
+    /// <param name="sender">The event sender.</param>
+    /// <param name="e">The event args.</param>
+    private void TextBox_MouseDown(object sender, MouseEventArgs e)
+    {
+      ((RichTextBox)sender).Focus();
     }
 
     /// <summary>
