@@ -381,6 +381,7 @@ namespace telvarel.FlowLab.Gui.Trending
       this.m_UD_RecordIntervall_sec.Name = "m_UD_RecordIntervall_sec";
       this.m_UD_RecordIntervall_sec.Size = new System.Drawing.Size(66, 20);
       this.m_UD_RecordIntervall_sec.TabIndex = 2;
+      this.m_UD_RecordIntervall_sec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.m_UD_RecordIntervall_sec.Value = new decimal(5);
       this.m_UD_RecordIntervall_sec.ValueChanged += new System.EventHandler(this.m_UD_RecordIntervall_sec_ValueChanged);
       this.m_UD_RecordIntervall_sec.Leave += new System.EventHandler(this.m_UD_RecordIntervall_sec_Leave);
