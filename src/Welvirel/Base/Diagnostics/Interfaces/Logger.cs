@@ -194,25 +194,28 @@ namespace Welvirel.Base.Diagnostics.Interfaces
         public static void StartLogger()
         {
             // Restarts after the worker has exited, because Run clears s_isStarted at its end.
-            if (!s_isStarted)
+            lock (s_queue)
             {
-                s_isStopRequested = false;
-
-                s_worker = new Thread(Run);
-
-                lock (s_messageRegistry)
+                if (!s_isStarted)
                 {
-                    // Clearing the registry makes write-once warnings fire again after a restart.
-                    s_messageRegistry.Clear();
+                    s_isStopRequested = false;
+
+                    s_worker = new Thread(Run);
+
+                    lock (s_messageRegistry)
+                    {
+                        // Clearing the registry makes write-once warnings fire again after a restart.
+                        s_messageRegistry.Clear();
+                    }
+
+                    s_newItemEvent = new ManualResetEvent(false);
+
+                    s_worker.Name = "Welvirel.Base.Diagnostics.Interfaces.Logger - Worker Thread";
+                    s_worker.Priority = ThreadPriority.Lowest;
+                    s_worker.IsBackground = true;
+                    s_worker.Start();
+                    s_isStarted = true;
                 }
-
-                s_newItemEvent = new ManualResetEvent(false);
-
-                s_worker.Name = "Welvirel.Base.Diagnostics.Interfaces.Logger - Worker Thread";
-                s_worker.Priority = ThreadPriority.Lowest;
-                s_worker.IsBackground = true;
-                s_worker.Start();
-                s_isStarted = true;
             }
         }
 
@@ -223,6 +226,10 @@ namespace Welvirel.Base.Diagnostics.Interfaces
         public static void StopLogger()
         {
             s_isStopRequested = true;
+            if (s_newItemEvent == null || s_worker == null)
+            {
+                return;
+            }
             // Wakes the worker so it can notice the stop request.
             s_newItemEvent.Set();
             s_worker.Join(100);
