@@ -70,14 +70,20 @@ namespace Welvirel.Base.Diagnostics.Interfaces
 
         public void WriteEntry(LogEntry entry)
         {
-            // If a logger throws, the reader lock is not released, and later writer-lock requests
-            // then wait forever.
+            // The reader lock is released even if a logger throws, so later writer-lock requests
+            // can proceed.
             m_lock.AcquireReaderLock(-1);
-            foreach (LoggerIfc logger in m_loggerList)
+            try
             {
-                logger.WriteEntry(entry);
+                foreach (LoggerIfc logger in m_loggerList)
+                {
+                    logger.WriteEntry(entry);
+                }
             }
-            m_lock.ReleaseReaderLock();
+            finally
+            {
+                m_lock.ReleaseReaderLock();
+            }
         }
     }
 }
