@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Threading;
 using Welvirel.Base.Remoting.Impl;
 using Welvirel.Base.Remoting.Interfaces;
 using Xunit;
@@ -59,6 +61,59 @@ namespace FlowLab.Tests
             sync.OnDataReceived(sent);
 
             Assert.Empty(upper.Frames);
+        }
+    }
+
+    /// <summary>
+    /// The remoting service hands each frame to the remote object that its id names, on the UI
+    /// thread for the objects added without a thread option.
+    /// </summary>
+    public class RemotingServiceTests
+    {
+        private class Recorder : RemoteObjectAbs
+        {
+            public readonly List<int> Values = new List<int>();
+            public Recorder(int uniqueId) : base(uniqueId) { }
+            protected override bool Serialize(Serializer serializer) { return true; }
+            protected override void Deserialize(Serializer serializer) { int value; serializer.Pop(out value); Values.Add(value); }
+        }
+
+        /// <summary>
+        /// A UI thread that runs its posts only when told to, as the message loop does later.
+        /// </summary>
+        private class LaterContext : SynchronizationContext
+        {
+            public readonly Queue<Action> Posts = new Queue<Action>();
+            public override void Post(SendOrPostCallback callback, object state) { Posts.Enqueue(() => callback(state)); }
+        }
+
+        private static byte[] Frame(int remoteObjectId, int value)
+        {
+            Serializer serializer = new Serializer();
+            serializer.Push(remoteObjectId);
+            serializer.Push(value);
+            return serializer.DumpData();
+        }
+
+        [Fact]
+        public void FramesArrivingBeforeTheUiRunsReachTheirOwnObjects()
+        {
+            LaterContext ui = new LaterContext();
+            LightweightRemotingService remoting = new LightweightRemotingService(ui);
+            Recorder first = new Recorder(4);
+            Recorder second = new Recorder(5);
+            remoting.Add(first);
+            remoting.Add(second);
+
+            remoting.OnDataReceived(Frame(4, 40));
+            remoting.OnDataReceived(Frame(5, 50));
+            while (ui.Posts.Count > 0)
+            {
+                ui.Posts.Dequeue()();
+            }
+
+            Assert.Equal(new[] { 40 }, first.Values);
+            Assert.Equal(new[] { 50 }, second.Values);
         }
     }
 

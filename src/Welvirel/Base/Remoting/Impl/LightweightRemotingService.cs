@@ -18,8 +18,6 @@ namespace Welvirel.Base.Remoting.Impl
         private Dictionary<int, RemoteObjectIfc> m_receiverDictionary;
         private DataSenderIfc m_dataSender;
         private SynchronizationContext m_uiContext;
-        private RemoteObjectIfc m_remoteObject;
-        private Serializer m_serializer;
 
         public LightweightRemotingService(SynchronizationContext uiContext)
         {
@@ -117,37 +115,38 @@ namespace Welvirel.Base.Remoting.Impl
         }
 
         /// <summary>
-        /// The target and the serializer reach Call through fields, and Call ignores its state
-        /// argument.
+        /// The target and the serializer reach Call together through its state argument.
         /// </summary>
         private void CallReceive(int remoteObjectId, Serializer serializer)
         {
+            RemoteObjectIfc remoteObject;
             m_dictionaryLock.AcquireReaderLock(-1);
-            m_remoteObject = null;
-            m_serializer = serializer;
             // The UI registrations are looked up first. A frame whose id is in neither dictionary
             // is dropped.
-            bool isUiThread = m_uiDictionary.TryGetValue(remoteObjectId, out m_remoteObject);
+            bool isUiThread = m_uiDictionary.TryGetValue(remoteObjectId, out remoteObject);
             bool isReceiver = false;
             if (!isUiThread)
-                isReceiver = m_receiverDictionary.TryGetValue(remoteObjectId, out m_remoteObject);
+                isReceiver = m_receiverDictionary.TryGetValue(remoteObjectId, out remoteObject);
             m_dictionaryLock.ReleaseReaderLock();
+            KeyValuePair<RemoteObjectIfc, Serializer> target =
+                new KeyValuePair<RemoteObjectIfc, Serializer>(remoteObject, serializer);
 
             if (isUiThread)
             {
-                m_uiContext.Post(Call, null);
+                m_uiContext.Post(Call, target);
             }
             else if (isReceiver)
             {
                 // Receiver-thread objects are handled synchronously, before OnDataReceived
                 // returns.
-                Call(null);
+                Call(target);
             }
         }
 
         private void Call(object state)
         {
-            m_remoteObject.OnReceive(m_serializer);
+            KeyValuePair<RemoteObjectIfc, Serializer> target = (KeyValuePair<RemoteObjectIfc, Serializer>)state;
+            target.Key.OnReceive(target.Value);
         }
 
         /// <summary>
