@@ -19,9 +19,8 @@ namespace Welvirel.Base.Util
         public static string GetMD5Hash(string str)
         {
             Check.ArgumentNotNullOrEmptyString(str, "str");
-            // ASCII encoding maps every non-ASCII character to '?', so different strings can give
-            // the same hash.
-            return GetMD5Hash(Encoding.ASCII.GetBytes(str));
+            // UTF-8 encoding keeps every character distinct and matches ASCII for ASCII-only strings.
+            return GetMD5Hash(Encoding.UTF8.GetBytes(str));
         }
 
         /// <summary>
