@@ -65,19 +65,17 @@ namespace Welvirel.Base.Util
         {
             Check.AssertException((digits >= 0));
             double result = 0.0;
-            // halfRound is half a unit in the first dropped digit; for 2 digits it is 0.005.
-            double halfRound = 5 * Math.Pow(10, -(digits + 1));
             if (mode == RoundMode.MidPointToEven)
             {
-                // Adding halfRound before rounding to even pushes a value upward by half a unit,
-                // so 1.234 with 2 digits becomes 1.24, not 1.23.
-                result = Math.Round(data + halfRound, digits, MidpointRounding.ToEven); 
+                // Rounding to even works on the value as given,
+                // so 1.234 with 2 digits becomes 1.23.
+                result = Math.Round(data, digits, MidpointRounding.ToEven); 
             }
             else
             {
-                // Any mode other than MidPointToEven subtracts halfRound, so 1.236 with 2 digits
-                // becomes 1.23.
-                result = Math.Round(data - halfRound, digits);
+                // Any mode other than MidPointToEven rounds a midpoint away from zero, so 2.5
+                // with 0 digits becomes 3.
+                result = Math.Round(data, digits, MidpointRounding.AwayFromZero);
             }
             return result;
         }
