@@ -70,9 +70,13 @@ namespace Welvirel.Base.Util
         /// <returns>A hash code value for a given object.</returns>
         public override int GetHashCode()
         {
-            // The hash is reference-based while Equals compares values, so equal pairs can hash
-            // differently in dictionaries and sets.
-            return base.GetHashCode();
+            // The hash is built from both values, so equal pairs hash alike in dictionaries and sets.
+            unchecked
+            {
+                int hash = (First == null) ? 0 : First.GetHashCode();
+                hash = (hash * 31) ^ ((Second == null) ? 0 : Second.GetHashCode());
+                return hash;
+            }
         }
     }
 }
