@@ -60,10 +60,13 @@ namespace Welvirel.Base.Util
         {
             if (value is string)
             {
-                // An empty string gives one empty part, which is converted too; for numeric T that
-                // conversion throws.
+                // An empty string gives an empty collection; otherwise every part is converted.
                 string[] parts = (value as string).Split(';');
                 Collection<T> collection = new Collection<T>();
+                if ((value as string).Length == 0)
+                {
+                    return collection;
+                }
                 foreach (string part in parts)
                 {
                     // Each part is trimmed and parsed with the invariant culture, so "1; 2 ;3"
@@ -94,9 +97,9 @@ namespace Welvirel.Base.Util
                 string[] strings = new string[(value as Collection<T>).Count];
                 for (int i = 0; i < strings.Length; i++)
                 {
-                    // A null item would throw here; items containing ';' are not escaped, so they
+                    // A null item gives an empty string; items containing ';' are not escaped, so they
                     // do not parse back into the same list.
-                    strings[i] = (value as Collection<T>)[i].ToString();
+                    strings[i] = Convert.ToString((value as Collection<T>)[i], CultureInfo.InvariantCulture);
                 }
                 // Items are joined without spaces; ConvertFrom trims, so both forms read back the
                 // same.
