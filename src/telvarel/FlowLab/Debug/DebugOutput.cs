@@ -15,6 +15,7 @@ namespace telvarel.FlowLab.Debug
         private static StreamWriter s_logFileWriter;
         private static DebugLevel s_debugLevel;
         private static readonly string s_loggingPath;
+        private static readonly object s_writerLock = new object();
         public static DebugLevel DebugLevel
         {
             get
@@ -105,7 +106,10 @@ namespace telvarel.FlowLab.Debug
         public static void Flush()
         {
             // This throws if SetDebugOutput has not run yet, since the writer is still null.
-            s_logFileWriter.Flush();
+            lock (s_writerLock)
+            {
+                s_logFileWriter.Flush();
+            }
         }
 
         /// <summary>
@@ -113,8 +117,11 @@ namespace telvarel.FlowLab.Debug
         /// </summary>
         public static void Close()
         {
-            s_logFileWriter.Close();
-            s_logFileWriter = null;
+            lock (s_writerLock)
+            {
+                s_logFileWriter.Close();
+                s_logFileWriter = null;
+            }
         }
 
         public static void WriteDebugMessage(string message, DebugLevel debugLevel)
@@ -164,8 +171,11 @@ namespace telvarel.FlowLab.Debug
                 string output = string.Format(stringFormat, dateWithTimeFormat, source, message);
 
                 // With no file open, messages that pass the level check are dropped.
-                if (s_logFileWriter != null)
-                    s_logFileWriter.WriteLine(output);
+                lock (s_writerLock)
+                {
+                    if (s_logFileWriter != null)
+                        s_logFileWriter.WriteLine(output);
+                }
             }
         }
 
