@@ -111,7 +111,7 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
             m_triggerConfigToSendData = new CitrexTriggerConfig(config);
             // Compares against the last values received from the device. An unchanged config is
             // not resent.
-            if (!m_adultTrigger.Equals(m_triggerConfigToSendData))
+            if (m_adultTrigger == null || !m_adultTrigger.Equals(m_triggerConfigToSendData))
             {
                 Send();
             }
@@ -121,7 +121,7 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
         {
             m_triggerConfigToSendIdentifier = IDENTIFIER_PEDIATRIC;
             m_triggerConfigToSendData = new CitrexTriggerConfig(config);
-            if (!m_pediatricTrigger.Equals(m_triggerConfigToSendData))
+            if (m_pediatricTrigger == null || !m_pediatricTrigger.Equals(m_triggerConfigToSendData))
             {
                 Send();
             }
@@ -131,7 +131,7 @@ namespace telvarel.FlowLab.Device.Citrex.RemoteObjects
         {
             m_triggerConfigToSendIdentifier = IDENTIFIER_HIGH_FREQUENCY;
             m_triggerConfigToSendData = new CitrexTriggerConfig(config);
-            if (!m_highFrequencyTrigger.Equals(m_triggerConfigToSendData))
+            if (m_highFrequencyTrigger == null || !m_highFrequencyTrigger.Equals(m_triggerConfigToSendData))
             {
                 Send();
             }
