@@ -104,7 +104,9 @@ namespace telvarel.FlowLab.Device.Citrex
             // pass.
             int numberOfBytes = m_serialPort.BytesToRead;
             byte[] receiveData = new byte[numberOfBytes];
-            m_serialPort.Read(receiveData, 0, numberOfBytes);
+            int bytesRead = m_serialPort.Read(receiveData, 0, numberOfBytes);
+            if (bytesRead < numberOfBytes)
+                Array.Resize(ref receiveData, bytesRead);
 
             m_upperLevelReceiver.OnDataReceived(receiveData);
             m_upperLevelReceiver.ProceedReceive();
