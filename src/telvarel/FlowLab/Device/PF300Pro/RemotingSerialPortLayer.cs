@@ -167,7 +167,11 @@ namespace telvarel.FlowLab.Device.PF300Pro
 							// bytes arriving later are taken in the next pass.
 							int countToRead = m_serialPort.BytesToRead;
 							byte[] receiveData = new byte[countToRead];
-							m_serialPort.Read(receiveData, 0, countToRead);
+							int readCount = m_serialPort.Read(receiveData, 0, countToRead);
+							if (readCount < countToRead)
+							{
+								Array.Resize(ref receiveData, readCount);
+							}
 
 							// The data are now in the layer. Let the upper level receiver
 							// work with the incoming data
