@@ -1770,7 +1770,7 @@ namespace telvarel.FlowLab.Gui.Curves
             // step. Every timestamp is rounded to m_roundingDecimals, so the sum of many float
             // steps cannot drift past lFiretime. Example: a pretrigger of 0.1 s with a step of
             // 0.0025 s gives 41 samples, from fire - 0.1 up to and including fire.
-            float timestamp = (float)Math.Round(lFiretime - m_PretriggerTime, this.m_roundingDecimals);
+            double timestamp = Math.Round(lFiretime - m_PretriggerTime, this.m_roundingDecimals);
             // Rufe die Werte von start bis trigger im ring-buffer ab und stelle sie den Kurven/Channels (CurveId.CURVE1|2) zur Verfügung
             while (timestamp <= lFiretime)
             {
@@ -1787,7 +1787,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
                     this.m_BufferCounter++;
                 } 
-                timestamp = (float)Math.Round(timestamp + deltaTime, this.m_roundingDecimals);
+                timestamp = Math.Round(timestamp + deltaTime, this.m_roundingDecimals);
            
             }
         }
@@ -1807,6 +1807,7 @@ namespace telvarel.FlowLab.Gui.Curves
             m_channelYtCURVE2.Clear();
 
             m_PanelYt.get_XAxis(1).Min = 0;
+            m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).TrackingEnabled = true;
 
             if (m_PanelSetting.GetBoolValue("Curve1_Visible"))
             {
@@ -2079,7 +2080,26 @@ namespace telvarel.FlowLab.Gui.Curves
                 {
                     this.m_PerformanceCounter.Dispose();
                 }
+
+                if (m_Timer != null)
+                {
+                    m_Timer.Stop();
+                    m_Timer.Tick -= m_TimerEventHandler;
+                    m_Timer.Dispose();
+                }
+
+                DeviceProxy.GetInstance().DeviceAgentChanged -= new DeviceAgentChangedHandler(OnDeviceAgentChanged);
+
+                if (this.m_Device != null)
+                {
+                    this.m_Device.RemoveRtvListener(this, m_MeasurevalueArray[CURVE1]);
+                    if (m_MeasurevalueArray[CURVE1] != m_MeasurevalueArray[CURVE2])
+                    {
+                        this.m_Device.RemoveRtvListener(this, m_MeasurevalueArray[CURVE2]);
+                    }
+                }
 			}
+			base.Dispose(disposing);
 		}
 
         /// <summary>
@@ -3139,9 +3159,12 @@ namespace telvarel.FlowLab.Gui.Curves
                     }
                     #endregion // store ein data
             }
-            catch
+            catch (Exception exc)
             {
-                // nothing to do
+                // Log the error and drop the pending batch so later batches start from index 0
+                DebugOutput.WriteDebugException(exc, DebugLevel.Standard);
+                this.m_convertedValuesForCurve1.Clear();
+                this.m_convertedValuesForCurve2.Clear();
             }
         }
         
