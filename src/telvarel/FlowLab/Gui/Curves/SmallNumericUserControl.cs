@@ -36,9 +36,9 @@ namespace telvarel.FlowLab.Gui.Curves
             // Uses the measurement table's Bottom, so that table must be sized before this line.
             m_tableRespiratory.Top = m_tableMeasurement.Bottom + MIDDLELINE_OFFSET;
             m_tableRespiratory.Width = Width;
-            // At height 354 this gives 177 + 10 + 5 = 192, starting at Top 172 when the
+            // At height 354 this gives 354 - 172 = 182, starting at Top 172 when the
             // measurement table sits at 0.
-            m_tableRespiratory.Height = Height/2 + MIDDLELINE_OFFSET + (MIDDLELINE_HEIGHT/2);
+            m_tableRespiratory.Height = Height - m_tableRespiratory.Top;
             m_tableRespiratory.RecalcColumnPositions(Width);
         }
         
