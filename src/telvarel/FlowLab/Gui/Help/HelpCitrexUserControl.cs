@@ -86,6 +86,10 @@ namespace telvarel.FlowLab.Gui.Help
         {
             // components is never assigned in this class, so the check keeps Dispose from
             // dereferencing null.
+            if (disposing)
+            {
+                SettingsFactory.GetNamedSettings("DeviceSettings").RemoveSettingListener(this);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -99,6 +99,10 @@ namespace telvarel.FlowLab.Gui.Help
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                SettingsFactory.GetNamedSettings("DeviceSettings").RemoveSettingListener(this);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

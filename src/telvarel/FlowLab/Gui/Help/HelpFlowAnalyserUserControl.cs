@@ -200,6 +200,8 @@ namespace telvarel.FlowLab.Gui.Help
         {
             if( disposing )
             {
+                SettingsFactory.GetNamedSettings ("DeviceSettings").RemoveSettingListener(this);
+                DeviceProxy.GetInstance().DeviceAgentChanged -= new DeviceAgentChangedHandler(OnDeviceAgentChanged);
                 if (components != null)
                 {
                     components.Dispose();
