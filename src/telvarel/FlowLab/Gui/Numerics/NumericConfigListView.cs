@@ -545,6 +545,9 @@ namespace telvarel.FlowLab.Gui.Numerics
                     ((SettingsIfc)m_numericRowsTable[i]).SetIntValue("Num_MeasVal_ID", (int)(((MeasurementValue)usedMeasVals[0]).MeasValType), true);
                     columns[2] = m_unitCollection.GetUnitString(m_unitCollection.GetDefaultUnit((MeasurementValueId)((SettingsIfc) m_numericRowsTable[i]).GetIntValue("Num_MeasVal_ID")));
                     ((SettingsIfc)m_numericRowsTable[i]).SetIntValue("Num_Unit_ID", (int)m_unitCollection.GetDefaultUnit((MeasurementValueId)((SettingsIfc)m_numericRowsTable[i]).GetIntValue("Num_MeasVal_ID")), true);
+                    columns[3] = ((SettingsIfc) m_numericRowsTable[i]).GetStringValue("Num_Setpoint");
+                    columns[4] = ((SettingsIfc) m_numericRowsTable[i]).GetStringValue("Num_LimitLo");
+                    columns[5] = ((SettingsIfc) m_numericRowsTable[i]).GetStringValue("Num_LimitHi");
                     }
                    // The colour cell needs some text so that its BackColor is visible as a swatch.
                    columns[6] = "    "; // chreat workaround ;)
@@ -637,6 +640,8 @@ namespace telvarel.FlowLab.Gui.Numerics
                 if(setting >= (int)MeasurementValueId.HALOTHANE_IRMA && setting <= (int)MeasurementValueId.DESFLURANE_IRMA)
                 {
                     m_deviceSettings.SetIntValue("IrmaPrimaryAgentId", setting, true);
+                    // The agent change can rebuild all rows, so the current row is fetched again.
+                    m_listViewItem = Items[selected];
                 }
                 // The default unit is turned into display text through the resource manager, and
                 // the unit ID is then looked up back from that text. The resource text and the
