@@ -507,6 +507,9 @@ namespace telvarel.FlowLab.Gui.Numerics
                     strArr[2] = m_UnitColl.GetUnitString(m_UnitColl.GetDefaultUnit((MeasurementValueId)((SettingsIfc)m_NumericMonitoringRowsTable[i]).GetIntValue("NumMonitoring_MeasVal_ID")));
                     ((SettingsIfc)m_NumericMonitoringRowsTable[i]).SetIntValue("NumMonitoring_Unit_ID", (int)m_UnitColl.GetDefaultUnit((MeasurementValueId)((SettingsIfc)m_NumericMonitoringRowsTable[i]).GetIntValue("NumMonitoring_MeasVal_ID")),true);                    
 
+                    strArr[3] = ((SettingsIfc)m_NumericMonitoringRowsTable[i]).GetStringValue("NumMonitoring_Setpoint");
+                    strArr[4] = ((SettingsIfc)m_NumericMonitoringRowsTable[i]).GetStringValue("NumMonitoring_LimitLo");
+                    strArr[5] = ((SettingsIfc)m_NumericMonitoringRowsTable[i]).GetStringValue("NumMonitoring_LimitHi");
                 }
                 // Farbe
                 strArr[6] = "    ";
@@ -547,9 +550,12 @@ namespace telvarel.FlowLab.Gui.Numerics
               || e.KeyChar == Convert.ToChar(Keys.Return))
             {
                 Focus();
-                // m_listViewItem is set by SMKMouseDown(), so a key press here expects that a
-                // mouse down has happened first.
-                m_listViewItem.Selected = false;
+                // m_listViewItem is set by SMKMouseDown(), so it is null until a mouse down has
+                // happened.
+                if (m_listViewItem != null)
+                {
+                    m_listViewItem.Selected = false;
+                }
             }
         }
 
