@@ -140,6 +140,19 @@ namespace telvarel.FlowLab.Gui.Numerics
 		{
 			if( disposing )
 			{
+				DeviceProxy.GetInstance().DeviceAgentChanged -= new DeviceAgentChangedHandler(NumericRow_DeviceAgentChanged);
+				if(m_Device != null)
+				{
+					m_Device.RemoveRtvListener(this, m_Measurevalue);
+				}
+				if(m_NumericSettings != null)
+				{
+					m_NumericSettings.RemoveSettingListener(this);
+				}
+				if(m_DeviceSettings != null)
+				{
+					m_DeviceSettings.RemoveSettingListener(this);
+				}
 				if(components != null)
 				{
 					components.Dispose();
