@@ -285,7 +285,10 @@ namespace telvarel.FlowLab.Gui.Options.CustomGas
 
 		private void txtGasName_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			m_customGasCalc.CustomGas.GasName = txtGasName.Text;
+			if (!m_customGasCalc.CustomGas.IsReadOnly)
+			{
+				m_customGasCalc.CustomGas.GasName = txtGasName.Text;
+			}
 		}
 
 		private void rbtBalance_Click(object sender, System.EventArgs e)
