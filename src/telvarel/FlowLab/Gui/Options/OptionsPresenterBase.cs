@@ -30,6 +30,18 @@ namespace telvarel.FlowLab.Gui.Options
             m_softwareFeatures.PropertyChanged += ds;
             DeviceProxy.GetInstance().DeviceAgentChanged += OptionsPresenterBase_DeviceAgentChanged;
             m_resourceManager = LanguageResourceManager.GetInstance();
+            var component = m_view as IComponent;
+            if (component != null)
+            {
+                component.Disposed += View_Disposed;
+            }
+        }
+
+        private void View_Disposed(object sender, EventArgs e)
+        {
+            m_deviceSettings.RemoveSettingListener(this);
+            m_softwareFeatures.PropertyChanged -= ds;
+            DeviceProxy.GetInstance().DeviceAgentChanged -= OptionsPresenterBase_DeviceAgentChanged;
         }
 
         private void OptionsPresenterBase_DeviceAgentChanged(object sender, DeviceAgentIfc oldAgent, DeviceAgentIfc newAgent)
