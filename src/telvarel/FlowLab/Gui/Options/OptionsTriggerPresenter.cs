@@ -231,7 +231,7 @@ namespace telvarel.FlowLab.Gui.Options
             string tPreset = "Default_" + m_triggerMode;
             m_activeTrigger.Reset(tPreset);
             m_baseflowMode = (BaseFlowModeId)m_deviceSettings.GetIntValue("BaseflowEnabled" + tPreset);
-            m_baseflowValue = m_deviceSettings.GetIntValue("BaseflowValue" + tPreset);
+            m_baseflowValue = m_deviceSettings.GetIntValue("BaseflowValue" + tPreset) * DEVICE_SCALE_FACTOR;
             // After a reset, the unit is set to LPM.
             m_baseflowUnit = Unit.LPM;
 
@@ -289,12 +289,11 @@ namespace telvarel.FlowLab.Gui.Options
 
         private void LoadTriggerMode()
         {
-            SetState(ViewState.DeviceSyncing);
-
             m_triggerMode = (TriggerModeId)m_deviceSettings.GetIntValue("TriggerRespMode");
             // A mode change reloads the trigger and baseflow, because these values depend on the
             // active mode.
             LoadTrigger();
+            SetState(ViewState.DeviceSyncing);
             LoadBaseflow();
 
             SetState(ViewState.ViewRequestSync);
@@ -391,9 +390,13 @@ namespace telvarel.FlowLab.Gui.Options
         
         private void LoadTrigger()
         {
+            bool tInitialLoad = m_currentState == ViewState.Loading;
+            SetState(ViewState.DeviceSyncing);
+            m_activeTrigger.LoadDeviceSettings();
+
             // The units last chosen are read from the device settings only during the initial
             // load. After that the in-memory units take precedence.
-            if (m_currentState == ViewState.Loading)
+            if (tInitialLoad)
             {
                 switch (m_activeTrigger.TriggerStartSignal)
                 {
@@ -415,8 +418,6 @@ namespace telvarel.FlowLab.Gui.Options
                 }
             }
 
-            SetState(ViewState.DeviceSyncing);
-            m_activeTrigger.LoadDeviceSettings();
             SetState(ViewState.ViewRequestSync);
         }
 
