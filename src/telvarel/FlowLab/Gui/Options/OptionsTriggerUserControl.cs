@@ -605,9 +605,13 @@ namespace telvarel.FlowLab.Gui.Options {
 
         // Delay
         private void TB_Trigger_Delay_Leave(object sender, EventArgs e) {
-            // Convert.ToInt16 throws FormatException on empty or non-numeric text, and
-            // OverflowException above 32767 or below -32768. The result is widened to int.
-            int delay = Convert.ToInt16(TB_Trigger_Delay.Text);
+            // Empty or non-numeric text, and values above 32767 or below -32768, are not
+            // passed on. The result is widened to int.
+            short parsedDelay;
+            if (!short.TryParse(TB_Trigger_Delay.Text, out parsedDelay)) {
+                return;
+            }
+            int delay = parsedDelay;
             Presenter.TriggerDelayChanged(delay);
         }
 
@@ -708,6 +712,9 @@ namespace telvarel.FlowLab.Gui.Options {
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                DeviceProxy.GetInstance().DeviceAgentChanged -= OptionsTriggerUserControl_DeviceAgentChanged;
+            }
             if (disposing && components != null) {
                 components.Dispose();
             }
