@@ -268,6 +268,7 @@ namespace telvarel.FlowLab.Gui.Reports
             else
             {
                 this.TB_Reports_TestEquipmentCalibrationDate.Enabled = true;
+                this.TB_Reports_TestEquipmentCalibrationDate.Visible = true;
                 this.LB_Reports_CalibDateFromDevice.Visible = false;
                 this.LB_Reports_CalibDateFromDevice.Text = "";
             }
