@@ -382,10 +382,10 @@ namespace telvarel.FlowLab.Gui.Test.Elements
                 else
                 {
                     // Last resort: only the caption text is shown and no item is selected.
-                    // m_measurementValue keeps valueId, and the unit list is not rebuilt.
+                    // m_measurementValue takes valueId, and the unit list is rebuilt for it.
                     mValue = m_allValues.FirstOrDefault((MeasurementValue m) => { return m.MeasValType == valueId; });
                     measurementComboBox.SelectedText = mValue.Caption;
-                    m_measurementValue = valueId;
+                    updateMeasurementValueSelection(valueId);
                 }
             }
 
