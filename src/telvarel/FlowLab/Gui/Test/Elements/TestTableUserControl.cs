@@ -264,6 +264,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
           {
             m_table.SetColumn(c, currColumn + 1);
           }
+          c.Width = m_table.GetColumnWidths()[m_table.GetColumn(c)];
         }
 
         for (int i = 0; i < m_table.RowCount; i++)
