@@ -112,6 +112,7 @@ namespace telvarel.FlowLab.Gui.Test
 
     protected override void OnFormClosed(FormClosedEventArgs e)
     {
+      m_testSettings.RemoveSettingListener(this);
       base.OnFormClosed (e);
     }
 
