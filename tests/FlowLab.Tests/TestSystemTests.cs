@@ -248,6 +248,21 @@ namespace FlowLab.Tests
             }
         }
 
+        [Fact]
+        public void AfterAnUnreadableTestTheNextOneStillOpens()
+        {
+            TestExecuteUserControl run = TestExecuteUserControl.GetInstance();
+            Directory.CreateDirectory(TestHelper.getInstance().TestDir);
+            File.WriteAllText(TestHelper.getInstance().TestPath, TestHelper.VERSION_START + "two\r\n");
+            Assert.Throws<TargetInvocationException>(() => Invoke(run, "readTestSetting", TestMode.Preview));
+
+            Assert.True(TestHelper.getInstance().saveTestToPath(EditorPanel(), TestMode.Test, m_file));
+            Extract(m_file, TestHelper.getInstance().TestDir);
+            run.LoadTestPreview();
+
+            Assert.Equal(23, Steps(run.TestPanel).Count);
+        }
+
         #region helpers
 
         private static string Text(string key)

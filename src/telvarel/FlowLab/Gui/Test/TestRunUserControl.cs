@@ -122,6 +122,8 @@ namespace telvarel.FlowLab.Gui.Test
         private void readTestSetting(TestMode testMode)
         {
             m_reading = true;
+            try
+            {
             loadProgressBar.Visible = true;
             filenameLabel.Visible = false; // show it when exiting
             FileHelper uiTestSettings = new FileHelper();
@@ -225,9 +227,13 @@ namespace telvarel.FlowLab.Gui.Test
                 }
             }
 
-            loadProgressBar.Visible = false;
-            filenameLabel.Visible = true;
-            m_reading = false;
+            }
+            finally
+            {
+                loadProgressBar.Visible = false;
+                filenameLabel.Visible = true;
+                m_reading = false;
+            }
         }
 
         private void ReadTextBoxConfig(FileHelper fileHelper, TestMode testMode)
