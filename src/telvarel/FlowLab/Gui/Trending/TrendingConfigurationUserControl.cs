@@ -40,7 +40,7 @@ namespace telvarel.FlowLab.Gui.Trending
 
     public void SettingChanged(object sender, string setting)
     {
-      if (sender.Equals(m_DeviceSettings))
+      if (sender.Equals(m_DeviceSettings) || Array.IndexOf(m_TrendingSettings, sender) >= 0)
       {
         switch (setting)
         {
@@ -233,7 +233,7 @@ namespace telvarel.FlowLab.Gui.Trending
 
     /// <summary>
     /// With no visible trends the limit is 64 MB. With 1 to 3 trends, the 256 MB share per channel
-    /// is above 64 MB, so the result is 64 MB. With 4 or more trends the result is the full 256 MB.
+    /// is above 64 MB, so the result is 64 MB per trend. With 4 or more trends the result is the full 256 MB.
     /// </summary>
     private long GetAvailableMemoryBytes()
     {
@@ -246,7 +246,7 @@ namespace telvarel.FlowLab.Gui.Trending
 
       if (memoryPerChannel > (long)MEMORY_LIMIT_CHANNEL_BUFFER_SIZE_MB * 1024 * 1024)
       {
-        return (long)MEMORY_LIMIT_CHANNEL_BUFFER_SIZE_MB * 1024 * 1024;
+        return (long)MEMORY_LIMIT_CHANNEL_BUFFER_SIZE_MB * 1024 * 1024 * VisibleTrends;
       }
 
       return (long)MEMORY_LIMIT_TOTAL_BUFFER_SIZE_MB * 1024 * 1024;
