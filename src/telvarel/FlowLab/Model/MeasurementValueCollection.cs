@@ -80,10 +80,16 @@ namespace telvarel.FlowLab.Model
             EventHandler handler = MeasurementValueCollectionUpdateRequired;
             if (handler != null)
             {
-                // The handler runs later on the captured UI context, not on the calling thread. A
+                // When a UI context was captured, the handler runs later on it, not on the calling
+                // thread; otherwise it runs at once on the calling thread. A
                 // caller therefore cannot rely on listeners having finished when this method
                 // returns. The delegate is copied first, so subscribers who leave in between are
                 // still called for this one post.
+                if (this.m_syncContextUI == null)
+                {
+                    handler(this, EventArgs.Empty);
+                    return;
+                }
                 this.m_syncContextUI.Post(
                     (ui) =>
                     {
