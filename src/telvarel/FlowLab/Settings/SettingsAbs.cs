@@ -172,7 +172,7 @@ namespace telvarel.FlowLab.Settings
 			{
 				ErrorHandler.WriteError(LanguageResourceManager.GetInstance().GetString("Error3")
 					+ key + "\n" + LanguageResourceManager.GetInstance().GetString("Error3a"), ex);
-				return Convert.ToUInt32(GetDefaultValue(key));
+				return Convert.ToUInt32(GetDefaultValue(key), 16);
 			}
 		}
 
