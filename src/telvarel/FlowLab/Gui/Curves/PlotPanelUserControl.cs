@@ -433,14 +433,14 @@ namespace telvarel.FlowLab.Gui.Curves
             m_PanelYt.AnnotationDefaultFont = new Font("Segoe UI Light", 10.0f, FontStyle.Regular, GraphicsUnit.Point);
             m_PanelYt.TitleFont = new Font("Segoe UI Light", 14.0f, FontStyle.Regular, GraphicsUnit.Point);
             m_PanelYt.HintsFont = new Font("Segoe UI Light", 10.0f, FontStyle.Regular, GraphicsUnit.Point);
-            m_PanelYt.get_XAxis(0).LabelsFont.Name = "Segoe UI Light";
-            m_PanelYt.get_YAxis(0).LabelsFont.Name = "Segoe UI Light";
-            m_PanelYt.get_XAxis(0).TitleFont.Name = "Segoe UI Light";
-            m_PanelYt.get_YAxis(0).TitleFont.Name = "Segoe UI Light";
-            m_PanelYt.get_XAxis(1).LabelsFont.Name = "Segoe UI Light";
-            m_PanelYt.get_YAxis(1).LabelsFont.Name = "Segoe UI Light";
-            m_PanelYt.get_XAxis(1).TitleFont.Name = "Segoe UI Light";
-            m_PanelYt.get_YAxis(1).TitleFont.Name = "Segoe UI Light";
+            m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).LabelsFont.Name = "Segoe UI Light";
+            m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFont.Name = "Segoe UI Light";
+            m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).TitleFont.Name = "Segoe UI Light";
+            m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFont.Name = "Segoe UI Light";
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).LabelsFont.Name = "Segoe UI Light";
+            m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFont.Name = "Segoe UI Light";
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).TitleFont.Name = "Segoe UI Light";
+            m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFont.Name = "Segoe UI Light";
             m_PanelYt.get_Legend(0).Font.Name = "Segoe UI Light";
 
             m_PanelXY.AnnotationDefaultFont = new Font("Segoe UI Light", 10.0f, FontStyle.Regular, GraphicsUnit.Point);
@@ -546,22 +546,22 @@ namespace telvarel.FlowLab.Gui.Curves
             // Hidden helper channels 2 and 3 are added after the two designer channels, which is
             // why CURVE1_Trigger_Helper is 2 and CURVE2_Trigger_Helper is 3. They hold the
             // pretrigger history on the same Y axes as the curves.
-            m_PanelYt.get_Channel(index).YAxisName = m_PanelYt.get_YAxis(0).Name;
+            m_PanelYt.get_Channel(index).YAxisName = m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).Name;
             m_PanelYt.get_Channel(index).Visible = false;
             m_PanelYt.get_Channel(index).Color = 0xFFFFFF;
             m_PanelYt.get_Channel(index).VisibleInLegend = false;
 
             // Hilfskanal Curve2 (Trigger) Yt
             index = m_PanelYt.AddChannel();
-            m_PanelYt.get_Channel(index).YAxisName = m_PanelYt.get_YAxis(1).Name;
+            m_PanelYt.get_Channel(index).YAxisName = m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).Name;
             m_PanelYt.get_Channel(index).Visible = false;
             m_PanelYt.get_Channel(index).Color = 0xFFFFFF;
             m_PanelYt.get_Channel(index).VisibleInLegend = false;
 
             // Beim Migrieren auf RemoveAllData und RestoreValuesOnResume
             // auf false setzen um die Scaliereung nicht zu verlieren
-            m_PanelYt.get_YAxis(0).RestoreValuesOnResume = false;
-            m_PanelYt.get_YAxis(1).RestoreValuesOnResume = false;
+            m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).RestoreValuesOnResume = false;
+            m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).RestoreValuesOnResume = false;
             m_PanelXY.get_YAxis(0).RestoreValuesOnResume = false;
             m_PanelXY.get_XAxis(0).RestoreValuesOnResume = false;
 
@@ -579,7 +579,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
             // Limits für die Trigger Nulline
             m_PanelYt.AddLimit();
-            m_PanelYt.get_Limit(0).XAxisName = m_PanelYt.get_XAxis(1).Name;
+            m_PanelYt.get_Limit(0).XAxisName = m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).Name;
             m_PanelYt.get_Limit(0).Style = TxiPlotLimitStyle.iplsLineX;
             m_PanelYt.get_Limit(0).LineWidth = PENLINE_WIDTH;
             // The limit line at x = 0 marks the trigger moment on the visible axis. It is shown
@@ -590,7 +590,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
 
             // Grid Einstellungen an der X-Achse beim Yt
-            m_PanelYt.get_DataView(0).GridXAxisName = m_PanelYt.get_XAxis(1).Name;
+            m_PanelYt.get_DataView(0).GridXAxisName = m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).Name;
             // The time axis that the channels are drawn on is not shown (a designer setting of
             // the chart, whose saved state does not come with the program).
             m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).Visible = false;
@@ -847,37 +847,37 @@ namespace telvarel.FlowLab.Gui.Curves
 
             // Schriftfarben
             m_PanelYt.TitleFontColor = this.m_ForeColor;
-            m_PanelYt.get_XAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-            m_PanelYt.get_XAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-            m_PanelYt.get_XAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
             m_PanelYt.get_DataView(0).GridLineColor = m_PanelSetting.GetHexValue("Gridline_Color");
 
             if (m_PanelSetting.GetBoolValue("Curve1_Visible"))
             {
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
             }
             else
             {
                 // A hidden curve's Y axis is painted in the background colour so it becomes
                 // invisible but keeps its space in the layout.
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
             }
 
             if (m_PanelSetting.GetBoolValue("Curve2_Visible"))
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColor);
             }
             else
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(m_BackColor);
             }
       
             
@@ -1362,8 +1362,8 @@ namespace telvarel.FlowLab.Gui.Curves
         {
             if (this.m_PlotType == PlotType.YtPlot)
             {
-                iPlotAxisX xAxisVisible = m_PanelYt.get_XAxis(1);
-                iPlotAxisX xAxisHidden = m_PanelYt.get_XAxis(0);
+                iPlotAxisX xAxisVisible = m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX);
+                iPlotAxisX xAxisHidden = m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX);
 
                 bool raiseEvent = false;
 
@@ -1422,8 +1422,8 @@ namespace telvarel.FlowLab.Gui.Curves
             // Nach dem löschen haben wird die X-Axis sehr schräg
             // Deshalb die Werte auf 0 und 500 setzen (Tas 7446 Stand: schräge Kurven)
             // Clear() ist eine Funktion des YT-Charts
-            m_PanelYt.get_XAxis(0).Min = 0;
-            m_PanelYt.get_XAxis(1).Min = 0;
+            m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).Min = 0;
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).Min = 0;
            
             m_PanelYt.get_ToolBar(0).DoButtonClickResume();
             m_PanelXY.get_ToolBar(0).DoButtonClickResume();
@@ -1711,8 +1711,8 @@ namespace telvarel.FlowLab.Gui.Curves
             {
                 // Norm mode switches from the "activate" text to the "waiting" text and hides the
                 // curves until the trigger fires.
-                m_PanelYt.get_Annotation(0).Visible = false;
-                m_PanelYt.get_Annotation(1).Visible = true;
+                m_PanelYt.get_Annotation(INDEX_TRIGGER_SINGLE_ANNOTATION).Visible = false;
+                m_PanelYt.get_Annotation(INDEX_TRIGGER_WAIT_ANNOTATION).Visible = true;
 
                 m_channelYtCURVE1.Visible = false;
                 m_channelYtCURVE2.Visible = false;
@@ -1800,13 +1800,13 @@ namespace telvarel.FlowLab.Gui.Curves
             // Leaving trigger mode hides the zero line and both texts, clears the curves and moves
             // the visible time axis back to 0.
             m_PanelYt.get_Limit(0).Visible = false;
-            m_PanelYt.get_Annotation(0).Visible = false;
-            m_PanelYt.get_Annotation(1).Visible = false;
+            m_PanelYt.get_Annotation(INDEX_TRIGGER_SINGLE_ANNOTATION).Visible = false;
+            m_PanelYt.get_Annotation(INDEX_TRIGGER_WAIT_ANNOTATION).Visible = false;
 
             m_channelYtCURVE1.Clear();
             m_channelYtCURVE2.Clear();
 
-            m_PanelYt.get_XAxis(1).Min = 0;
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).Min = 0;
             m_PanelYt.get_XAxis(HIDDEN_XAXES_INDEX).TrackingEnabled = true;
 
             if (m_PanelSetting.GetBoolValue("Curve1_Visible"))
@@ -1854,7 +1854,7 @@ namespace telvarel.FlowLab.Gui.Curves
                 {
                     // Span is doubled per step. Example: 10 becomes 20, while scaleDown turns 10
                     // into 5.
-                    m_PanelYt.get_YAxis(0).Span *= SCALE_FACTOR;
+                    m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).Span *= SCALE_FACTOR;
                 }
                 else
                 {
@@ -1864,7 +1864,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
             if (m_FocusYAxesRight)
             {
-                m_PanelYt.get_YAxis(1).Span *= SCALE_FACTOR;
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).Span *= SCALE_FACTOR;
             }
         }
 
@@ -1882,7 +1882,7 @@ namespace telvarel.FlowLab.Gui.Curves
             {
                 if (m_PlotType == PlotType.YtPlot)
                 {
-                    m_PanelYt.get_YAxis(0).Span /= SCALE_FACTOR;
+                    m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).Span /= SCALE_FACTOR;
                 }
                 else
                 {
@@ -1892,7 +1892,7 @@ namespace telvarel.FlowLab.Gui.Curves
 
             if (m_FocusYAxesRight)
             {
-                m_PanelYt.get_YAxis(1).Span /= SCALE_FACTOR;
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).Span /= SCALE_FACTOR;
             }
         }
 
@@ -1921,11 +1921,11 @@ namespace telvarel.FlowLab.Gui.Curves
                     channel.YAxisTrackingEnabled = true;
                 }
 
-                iPlotAxisX axis = m_PanelYt.get_YAxis(1);
+                iPlotAxisX axis = m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX);
                 axis.TrackingEnabled = true;
                 // ExpandCollapseFast lets each axis grow and shrink with the data.
                 axis.TrackingStyle = TxiPlotTrackingStyle.iptsExpandCollapseFast;
-                axis = m_PanelYt.get_YAxis(0);
+                axis = m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX);
                 axis.TrackingEnabled = true;
                 axis.TrackingStyle = TxiPlotTrackingStyle.iptsExpandCollapseFast;
                 axis = m_PanelXY.get_YAxis(0);
@@ -1941,8 +1941,8 @@ namespace telvarel.FlowLab.Gui.Curves
             }
             else
             {
-                m_PanelYt.get_YAxis(1).TrackingEnabled = false;
-                m_PanelYt.get_YAxis(0).TrackingEnabled = false;
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TrackingEnabled = false;
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TrackingEnabled = false;
                 m_PanelXY.get_YAxis(0).TrackingEnabled = false;
                 m_PanelXY.get_XAxis(0).TrackingEnabled = false;
 
@@ -2019,7 +2019,7 @@ namespace telvarel.FlowLab.Gui.Curves
                 m_PanelYt.get_YAxis(CURVE2).Title = m_MeasValColl.GetMeasVal(m_MeasurevalueArray[CURVE2]).Caption + " [" + m_UnitColl.GetUnitString(m_UnitArray[CURVE2]) + "]";
             }
 
-            m_PanelYt.get_XAxis(1).Title = this.m_ResourceManager.GetString("Time",m_CultureInfo) + " [" + this.m_ResourceManager.GetString("S", m_CultureInfo) + "]";
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).Title = this.m_ResourceManager.GetString("Time",m_CultureInfo) + " [" + this.m_ResourceManager.GetString("S", m_CultureInfo) + "]";
            
             try
             {
@@ -2248,38 +2248,38 @@ namespace telvarel.FlowLab.Gui.Curves
             this.m_PanelYt.BackGroundColor = this.m_BackColor;
 
             // Schriftfarben
-            m_PanelYt.get_XAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-            m_PanelYt.get_XAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-            m_PanelYt.get_XAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
 
             m_PanelYt.get_Legend(0).FontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
             
             if (this.m_PanelSetting.GetBoolValue("Curve1_Visible"))
             {
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
                 m_channelYtCURVE1.Color = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColorArray[CURVE1]);
             }
             else
             {
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
             }
 
             if (this.m_PanelSetting.GetBoolValue("Curve2_Visible"))
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_ForeColor);
                 m_channelYtCURVE2.Color = (UInt32)GuiHelper.changeFromRGBtoBGR(m_ForeColorArray[CURVE2]);
             }
             else
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);               
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.m_BackColor);               
             }
 
             // The autoscale label is made visible or hidden through its colour, following
@@ -2302,38 +2302,38 @@ namespace telvarel.FlowLab.Gui.Curves
             this.m_PanelYt.BackGroundColor = BACKCOLOR_PRINTOUT;
 
             // Schriftfarben
-            m_PanelYt.get_XAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-            m_PanelYt.get_XAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-            m_PanelYt.get_XAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+            m_PanelYt.get_XAxis(VISIBLE_XAXES_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
 
             m_PanelYt.get_Legend(0).FontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
             
             if (this.m_PanelSetting.GetBoolValue("Curve1_Visible"))
             {
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
                 m_channelYtCURVE1.Color = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);           
             }
             else
             {
-                m_PanelYt.get_YAxis(0).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(0).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(0).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_LEFT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
             }
 
             if (this.m_PanelSetting.GetBoolValue("Curve2_Visible"))
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);
                 m_channelYtCURVE2.Color = (UInt32)GuiHelper.changeFromRGBtoBGR(FORECOLOR_PRINTOUT);       
             }
             else
             {
-                m_PanelYt.get_YAxis(1).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(1).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
-                m_PanelYt.get_YAxis(1).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).TitleFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).ScaleLinesColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
+                m_PanelYt.get_YAxis(Y_AXES_RIGHT_INDEX).LabelsFontColor = (UInt32)GuiHelper.changeFromRGBtoBGR(this.BACKCOLOR_PRINTOUT);
             }
 
             if (this.m_AutoScale)
@@ -3121,19 +3121,19 @@ namespace telvarel.FlowLab.Gui.Curves
                             {
                                 if (!float.IsNaN((float)m_convertedValuesForCurve1[i]))
                                 {
-                                    m_PanelYt.get_Channel(2).AddXY(interpolatedTimestamp, (float)m_convertedValuesForCurve1[i]);
+                                    m_PanelYt.get_Channel(CURVE1_Trigger_Helper).AddXY(interpolatedTimestamp, (float)m_convertedValuesForCurve1[i]);
                                 }
                                 else
                                 {
-                                    m_PanelYt.get_Channel(2).AddXNull(interpolatedTimestamp);
+                                    m_PanelYt.get_Channel(CURVE1_Trigger_Helper).AddXNull(interpolatedTimestamp);
                                 }
                                 if (!float.IsNaN((float)m_convertedValuesForCurve2[i]))
                                 {
-                                    m_PanelYt.get_Channel(3).AddXY(interpolatedTimestamp, (float)m_convertedValuesForCurve2[i]);
+                                    m_PanelYt.get_Channel(CURVE2_Trigger_Helper).AddXY(interpolatedTimestamp, (float)m_convertedValuesForCurve2[i]);
                                 }
                                 else
                                 {
-                                    m_PanelYt.get_Channel(3).AddXNull(interpolatedTimestamp);
+                                    m_PanelYt.get_Channel(CURVE2_Trigger_Helper).AddXNull(interpolatedTimestamp);
                                 }
 
                                 // Addition von nicht negativen Werten, Task#3897
