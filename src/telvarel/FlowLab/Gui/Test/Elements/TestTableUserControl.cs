@@ -152,7 +152,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
       {
         // ColNumber is 1-based here. Column deleteCol - 1 is removed, and cells at index deleteCol
         // or more shift left by one.
-        int deleteCol = (int)(m_testTableEditForm.ColNumber);
+        int deleteCol = m_testTableEditForm.ColNumber;
         for(int i = 0; i < m_table.RowCount; i++)
         {
           Control textBox = m_table.GetControlFromPosition(deleteCol - 1, i);
@@ -203,7 +203,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
       if(this.m_testTableEditForm.ShowDialog() == DialogResult.OK)
       {
         // RowNumber is 1-based here, unlike the zero-based insert index in AddRowButton_Click.
-        int deleteRow = (int)(m_testTableEditForm.RowNumber);
+        int deleteRow = m_testTableEditForm.RowNumber;
         m_table.RowStyles.RemoveAt(deleteRow - 1);
         m_table.RowCount--;
         // Subtracts one base row (ROW_HEIGHT + 1), the same amount InitTable and
@@ -245,7 +245,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
       {
         // ColNumber is used directly as the zero-based insert position, so the new column goes
         // before the existing column at that index.
-        int insertIndex = (int)(m_testTableEditForm.ColNumber);
+        int insertIndex = m_testTableEditForm.ColNumber;
         m_table.ColumnCount++;
         // ColumnCount is raised first so the new style and the equal share use the new count. Four
         // columns give 100 / 4 = 25 each.
@@ -321,7 +321,7 @@ namespace telvarel.FlowLab.Gui.Test.Elements
       if (this.m_testTableEditForm.ShowDialog() == DialogResult.OK)
       {
         // RowNumber is the zero-based insert position; rows at that index or below move down one.
-        int insertIndex = (int)(m_testTableEditForm.RowNumber);
+        int insertIndex = m_testTableEditForm.RowNumber;
         m_table.RowStyles.Insert(insertIndex, new RowStyle(SizeType.Absolute, ROW_HEIGHT));
         m_table.RowCount++;
         // Increase the table size accordingly
