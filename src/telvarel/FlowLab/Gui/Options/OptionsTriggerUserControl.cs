@@ -606,12 +606,11 @@ namespace telvarel.FlowLab.Gui.Options {
         // Delay
         private void TB_Trigger_Delay_Leave(object sender, EventArgs e) {
             // Empty or non-numeric text, and values above 32767 or below -32768, are not
-            // passed on. The result is widened to int.
-            short parsedDelay;
-            if (!short.TryParse(TB_Trigger_Delay.Text, out parsedDelay)) {
+            // passed on.
+            short delay;
+            if (!short.TryParse(TB_Trigger_Delay.Text, out delay)) {
                 return;
             }
-            int delay = parsedDelay;
             Presenter.TriggerDelayChanged(delay);
         }
 
