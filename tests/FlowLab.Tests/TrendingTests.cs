@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using iPlotLibrary.StandIn;
 using telvarel.FlowLab.Gui.Language;
 using telvarel.FlowLab.Gui.Trending;
@@ -87,6 +89,42 @@ namespace FlowLab.Tests
                     texts.GetString("File") + ": " + cfg + " " + texts.GetString("Not found") + ".",
                     texts.GetString("Invalid datatype") + " " + log + ":5.",
                 }, dialogs.Shown);
+            }
+        }
+
+        [Fact]
+        public void ChannelChosenInTheConfigurationShowsItsDefaultUnitAlsoForAnAgent()
+        {
+            SettingsIfc trend = SettingsFactory.GetNamedSettings("TrendingSetting", 0);
+            SettingsIfc device = SettingsFactory.GetNamedSettings("DeviceSettings");
+            int channel = trend.GetIntValue("Trending_MeasVal_ID"), unit = trend.GetIntValue("Trending_Unit_ID"), agent = device.GetIntValue("IrmaPrimaryAgentId");
+            TrendingMvConfigListView list = TrendingMvConfigListView.getInstance(600);
+            using (Form form = new Form { Size = new System.Drawing.Size(900, 600) })
+            {
+                form.Controls.Add(list);
+                form.Show();
+                try
+                {
+                    // A click on the first row's channel cell opens the channel box; Desflurane is
+                    // also the device's primary agent, which rebuilds the rows.
+                    System.Drawing.Rectangle row = list.Items[0].Bounds;
+                    list.SMKMouseDown(list, new MouseEventArgs(MouseButtons.Left, 1, list.Columns[0].Width + list.Columns[1].Width + 5, row.Y + 2, 0));
+                    list.SMKClick(list, EventArgs.Empty);
+                    var box = (ComboBox)typeof(TrendingMvConfigListView).GetField("CB_TrendingChannels", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                    box.SelectedItem = MeasurementValueCollection.GetInstance().GetMeasVal(MeasurementValueId.DESFLURANE_IRMA);
+                    typeof(TrendingMvConfigListView).GetMethod("CMB_Selected_Index_Changed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { box, EventArgs.Empty });
+
+                    Assert.Equal((int)MeasurementValueId.DESFLURANE_IRMA, trend.GetIntValue("Trending_MeasVal_ID"));
+                    Assert.Equal((int)UnitCollection.getInstance().GetDefaultUnit(MeasurementValueId.DESFLURANE_IRMA), trend.GetIntValue("Trending_Unit_ID"));
+                    Assert.Equal(UnitCollection.getInstance().GetUnitString((Unit)trend.GetIntValue("Trending_Unit_ID")), list.Items[0].SubItems[3].Text);
+                }
+                finally
+                {
+                    form.Controls.Remove(list);
+                    trend.SetIntValue("Trending_MeasVal_ID", channel, true);
+                    trend.SetIntValue("Trending_Unit_ID", unit, true);
+                    device.SetIntValue("IrmaPrimaryAgentId", agent, true);
+                }
             }
         }
 

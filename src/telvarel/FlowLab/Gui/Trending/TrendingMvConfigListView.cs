@@ -499,10 +499,12 @@ namespace telvarel.FlowLab.Gui.Trending {
                 tmpTrendingSetting.SetIntValue("Trending_MeasVal_ID", tmpMeasVal, true);
 
                 // The channel IDs 36..40 are also written as the device's primary agent. That
-                // setting change raises SettingChanged, which rebuilds the rows.
+                // setting change raises SettingChanged, which rebuilds the rows, so the current
+                // row is fetched again.
                 if (tmpMeasVal >= 36 && tmpMeasVal <= 40)
                 {
                     m_DeviceSettings.SetIntValue("IrmaPrimaryAgentId", tmpMeasVal, true);
+                    m_ListViewItem = Items[tmpIndex];
                 }
 
                 // When the channel changes, its unit goes back to the default unit, passed through
