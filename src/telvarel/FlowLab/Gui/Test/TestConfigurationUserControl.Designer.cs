@@ -343,6 +343,7 @@ namespace telvarel.FlowLab.Gui.Test
             TB_Reports_CommentEmptyLines.Name = "TB_Reports_CommentEmptyLines";
             TB_Reports_CommentEmptyLines.Size = new System.Drawing.Size(48, 20);
             TB_Reports_CommentEmptyLines.TabIndex = 39;
+            TB_Reports_CommentEmptyLines.TextChanged += TB_Comment_TextChanged;
             // 
             // LB_Reports_CommentEmptyLines
             // 
@@ -362,7 +363,6 @@ namespace telvarel.FlowLab.Gui.Test
             TB_Reports_Comment.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             TB_Reports_Comment.Size = new System.Drawing.Size(248, 104);
             TB_Reports_Comment.TabIndex = 37;
-            TB_Reports_Comment.TextChanged += TB_Comment_TextChanged;
             // 
             // LB_Reports_Comment
             // 

@@ -406,9 +406,8 @@ namespace telvarel.FlowLab.Gui.Test
             m_reportSettings.SetBoolValue("ImageAutoScale", CB_Reports_ImageAutoScale.Checked, false);
 
             m_reportSettings.SetStringValue("Comment", TB_Reports_Comment.Text, false);
-            // The empty-lines box must hold integer text within Int32 range here. Text such as ""
-            // or "abc" makes Convert.ToInt32 throw after the keys above are written, so the two
-            // flags below are not written.
+            // The empty-lines box is kept numeric by its TextChanged handler, so this parse
+            // succeeds.
             m_reportSettings.SetIntValue("CommentEmptyLines", Convert.ToInt32(TB_Reports_CommentEmptyLines.Text), false);
 
             m_reportSettings.SetBoolValue("PrintUniqueId", CB_Reports_PrintUniqueId.Checked, false);
@@ -452,9 +451,9 @@ namespace telvarel.FlowLab.Gui.Test
         }
 
         /// <summary>
-        /// Runs only on comment edits, not on edits to the empty-lines box. The designer subscribes
-        /// it before the constructor adds ContentChanged, so the count is clamped first and the
-        /// save that follows sees the clamped value.
+        /// Runs on edits to the empty-lines box. The designer subscribes it before the constructor
+        /// adds ContentChanged, so the count is clamped first and the save that follows sees the
+        /// clamped value.
         /// </summary>
         private void TB_Comment_TextChanged(object sender, EventArgs e)
         {
