@@ -642,13 +642,12 @@ set; }
         extern string IiPlotChannelCustomX.GetYValueText([System.Runtime.InteropServices.In()] double Value);
         
         /// <summary>
-        /// In GetXYEmptyNull, only Empty and Null are marked In and Out, so they are the only
-        /// values written back to the caller. X and Y are marked In and passed by value, so the
-        /// caller's variables are never updated through them. Because Empty and Null are ref
-        /// parameters, they must be initialised before the call.
+        /// In GetXYEmptyNull, X, Y, Empty and Null are marked In and Out, so the point's values
+        /// are written back to the caller. Because they are ref parameters, they must be
+        /// initialised before the call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern void IiPlotChannelCustomX.GetXYEmptyNull([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Empty, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Null);
+        extern void IiPlotChannelCustomX.GetXYEmptyNull([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref double X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref double Y, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Empty, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Null);
         /// <summary>
         /// OPCGroupName is a BSTR property, marshalled the same way as the other OPC names.
         /// </summary>
@@ -1145,11 +1144,11 @@ set; }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetYValueText([System.Runtime.InteropServices.In()] double Value) ;
         
-        // Method "GetXYEmptyNull(int Index, double X, double Y, ref bool Empty, ref bool Null)" has dispid of 
+        // Method "GetXYEmptyNull(int Index, ref double X, ref double Y, ref bool Empty, ref bool Null)" has dispid of 
         // 0x000000a2 with invokeKind of INVOKE_FUNC
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(162)]
-        public virtual extern void GetXYEmptyNull([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Empty, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Null) ;
+        public virtual extern void GetXYEmptyNull([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref double X, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref double Y, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Empty, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Null) ;
 
         // Method "OPCActivateSuspend()" has dispid of 
         // 0x000000a4 with invokeKind of INVOKE_FUNC

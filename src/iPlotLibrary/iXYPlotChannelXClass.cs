@@ -323,13 +323,12 @@ namespace iPlotLibrary
         public virtual extern string GetYValueText([In] double Value);
 
         /// <summary>
-        /// Only Empty and Null are passed by reference, marshaled both in and out, so the caller's
-        /// starting values are sent along and then replaced by the results. X and Y are plain
-        /// inputs and carry nothing back to the caller.
+        /// X, Y, Empty and Null are passed by reference, marshaled both in and out, so the caller's
+        /// starting values are sent along and then replaced by the results.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(162)]
-        public virtual extern void GetXYEmptyNull([In] int Index, [In] double X, [In] double Y, [In, Out] ref bool Empty, [In, Out] ref bool Null);
+        public virtual extern void GetXYEmptyNull([In] int Index, [In, Out] ref double X, [In, Out] ref double Y, [In, Out] ref bool Empty, [In, Out] ref bool Null);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(164)]
@@ -970,11 +969,11 @@ namespace iPlotLibrary
         extern string IiPlotChannelCustomX.GetYValueText([In] double Value);
 
         /// <summary>
-        /// Same marshaling as the public GetXYEmptyNull: only Empty and Null are ref parameters
+        /// Same marshaling as the public GetXYEmptyNull: X, Y, Empty and Null are ref parameters
         /// that come back changed.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void IiPlotChannelCustomX.GetXYEmptyNull([In] int Index, [In] double X, [In] double Y, [In, Out] ref bool Empty, [In, Out] ref bool Null);
+        extern void IiPlotChannelCustomX.GetXYEmptyNull([In] int Index, [In, Out] ref double X, [In, Out] ref double Y, [In, Out] ref bool Empty, [In, Out] ref bool Null);
 
         extern string IiPlotChannelCustomX.OPCGroupName
         {
